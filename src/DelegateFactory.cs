@@ -1,0 +1,372 @@
+using System;
+using System.ComponentModel;
+using LuaInterface;
+
+public partial class DelegateFactory
+{
+    /// <summary>
+    /// Fills four parallel registries for each supported delegate type: a creator looked up by
+    /// Type, a creator bound to the generic type, a checker, and a pusher. Every type listed in one
+    /// block must be listed in all four, with the factory member whose name matches that type, or
+    /// that delegate type is handled in one path and not in another.
+    /// </summary>
+    public static void Register()
+    {
+        // Dictionary.Add throws ArgumentException on a key that is already present, so clearing
+        // first lets Register run a second time without failing. It also means any entry added to
+        // dict elsewhere before this call is dropped.
+        dict.Clear();
+
+        // Keys are exact closed Type objects. Action<System.Object> and Action<System.String> are
+        // separate keys, and a lookup for one never finds the other, even though variance would
+        // allow assigning between them. Each distinct signature that the scripts exchange needs
+        // its own entry. Adding the same type twice makes Add throw and stops registration
+        // part-way through.
+        dict.Add(typeof(Action), new DelegateCreate(factory.System_Action));
+        dict.Add(typeof(UnityEngine.Events.UnityAction), new DelegateCreate(factory.UnityEngine_Events_UnityAction));
+        // Predicate<int>, Comparison<int> and Func<int, int> take the same kinds of arguments, but
+        // they are different delegate types, so each one needs its own creator.
+        dict.Add(typeof(Predicate<System.Int32>), new DelegateCreate(factory.System_Predicate_int));
+        dict.Add(typeof(Action<System.Int32>), new DelegateCreate(factory.System_Action_int));
+        dict.Add(typeof(Comparison<System.Int32>), new DelegateCreate(factory.System_Comparison_int));
+        dict.Add(typeof(Func<System.Int32, System.Int32>), new DelegateCreate(factory.System_Func_int_int));
+        dict.Add(typeof(Action<System.String>), new DelegateCreate(factory.System_Action_string));
+        dict.Add(typeof(Action<System.String, System.String>), new DelegateCreate(factory.System_Action_string_string));
+        dict.Add(typeof(Action<System.String, System.String, System.String>), new DelegateCreate(factory.System_Action_string_string_string));
+        // Action<string, byte[]>, Action<string, string, byte[]> and Action<string, string, int,
+        // byte[]> differ only in arity or argument order. Each one is a separate key, and the
+        // factory member must match the exact generic argument list.
+        dict.Add(typeof(Action<System.String, System.Byte[]>), new DelegateCreate(factory.System_Action_string_bytes));
+        // The DOTween getter and setter types come in pairs. A tween needs both halves for the
+        // same value type, so add or remove them together.
+        dict.Add(typeof(DG.Tweening.TweenCallback), new DelegateCreate(factory.DG_Tweening_TweenCallback));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Single>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_float));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Single>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_float));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Double>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_double));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Double>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_double));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Int32>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_int));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Int32>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_int));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.UInt32>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_uint));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.UInt32>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_uint));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Int64>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_long));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Int64>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_long));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.UInt64>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_ulong));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.UInt64>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_ulong));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.String>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_string));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.String>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_string));
+        // The surrogate wrapper types and the plain UnityEngine.Vector3 are different generic
+        // arguments. DOGetter<Vector3Wrapper> and DOGetter<UnityEngine.Vector3> are therefore
+        // separate keys, and both may be needed.
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.ColorWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.ColorWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Rect>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_UnityEngine_Rect));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Rect>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_UnityEngine_Rect));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_UnityEngine_RectOffset));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_UnityEngine_RectOffset));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Vector3>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_UnityEngine_Vector3));
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Vector3>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_UnityEngine_Vector3));
+        // Engine callback types nested in Unity classes are registered by their nested type. The
+        // key has to name the declaring class as written here.
+        dict.Add(typeof(UnityEngine.Camera.CameraCallback), new DelegateCreate(factory.UnityEngine_Camera_CameraCallback));
+        dict.Add(typeof(UnityEngine.Application.AdvertisingIdentifierCallback), new DelegateCreate(factory.UnityEngine_Application_AdvertisingIdentifierCallback));
+        dict.Add(typeof(UnityEngine.Application.LowMemoryCallback), new DelegateCreate(factory.UnityEngine_Application_LowMemoryCallback));
+        dict.Add(typeof(UnityEngine.Application.LogCallback), new DelegateCreate(factory.UnityEngine_Application_LogCallback));
+        dict.Add(typeof(Action<System.Boolean>), new DelegateCreate(factory.System_Action_bool));
+        dict.Add(typeof(Func<System.Boolean>), new DelegateCreate(factory.System_Func_bool));
+        // The two AudioClip callbacks are separate delegate types even though they belong to the
+        // same clip. Registering only one leaves the other unresolvable by Type.
+        dict.Add(typeof(UnityEngine.AudioClip.PCMReaderCallback), new DelegateCreate(factory.UnityEngine_AudioClip_PCMReaderCallback));
+        dict.Add(typeof(UnityEngine.AudioClip.PCMSetPositionCallback), new DelegateCreate(factory.UnityEngine_AudioClip_PCMSetPositionCallback));
+        dict.Add(typeof(Action<UnityEngine.AsyncOperation>), new DelegateCreate(factory.System_Action_UnityEngine_AsyncOperation));
+        dict.Add(typeof(UnityEngine.RectTransform.ReapplyDrivenProperties), new DelegateCreate(factory.UnityEngine_RectTransform_ReapplyDrivenProperties));
+        dict.Add(typeof(UnityEngine.UI.InputField.OnValidateInput), new DelegateCreate(factory.UnityEngine_UI_InputField_OnValidateInput));
+        dict.Add(typeof(UnityEngine.Events.UnityAction<System.Single>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_float));
+        dict.Add(typeof(UnityEngine.Events.UnityAction<System.Boolean>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_bool));
+        dict.Add(typeof(UnityEngine.Canvas.WillRenderCanvases), new DelegateCreate(factory.UnityEngine_Canvas_WillRenderCanvases));
+        // UnityAction<Scene, LoadSceneMode>, UnityAction<Scene> and UnityAction<Scene, Scene> have
+        // the same outer type with different argument lists, so each closed form is its own entry.
+        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode));
+        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene));
+        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene));
+        dict.Add(typeof(Action<NotiData>), new DelegateCreate(factory.System_Action_NotiData));
+        // This key is Action of an array of UnityEngine.Object. It is not the same as
+        // Action<System.Object>, which is registered further down.
+        dict.Add(typeof(Action<UnityEngine.Object[]>), new DelegateCreate(factory.System_Action_UnityEngine_Objects));
+        dict.Add(typeof(Action<System.Int32, System.Int32>), new DelegateCreate(factory.System_Action_int_int));
+        dict.Add(typeof(Func<System.String, UnityEngine.Sprite>), new DelegateCreate(factory.System_Func_string_UnityEngine_Sprite));
+        dict.Add(typeof(UnityEngine.Events.UnityAction<System.String>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_string));
+        dict.Add(typeof(LuaFramework.EventTriggerListener.VoidDelegate), new DelegateCreate(factory.LuaFramework_EventTriggerListener_VoidDelegate));
+        dict.Add(typeof(Action<BluetoothLEHardwareInterface.iBeaconData>), new DelegateCreate(factory.System_Action_BluetoothLEHardwareInterface_iBeaconData));
+        dict.Add(typeof(Action<System.String, System.String, System.Int32, System.Byte[]>), new DelegateCreate(factory.System_Action_string_string_int_bytes));
+        dict.Add(typeof(Action<System.String, System.String, System.Byte[]>), new DelegateCreate(factory.System_Action_string_string_bytes));
+        dict.Add(typeof(Action<SuperScrollView.LoopListView2, SuperScrollView.LoopListViewItem2>), new DelegateCreate(factory.System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2));
+        dict.Add(typeof(Func<SuperScrollView.LoopListView2, System.Int32, SuperScrollView.LoopListViewItem2>), new DelegateCreate(factory.System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2));
+        dict.Add(typeof(Action<SuperScrollView.LoopListViewItem2, object>), new DelegateCreate(factory.System_Action_SuperScrollView_LoopListViewItem2_object));
+        dict.Add(typeof(DragonBones.ListenerDelegate<DragonBones.EventObject>), new DelegateCreate(factory.DragonBones_ListenerDelegate_DragonBones_EventObject));
+        dict.Add(typeof(Action<Dpoch.SocketIO.SocketIOException>), new DelegateCreate(factory.System_Action_Dpoch_SocketIO_SocketIOException));
+        dict.Add(typeof(Action<Dpoch.SocketIO.SocketIOEvent>), new DelegateCreate(factory.System_Action_Dpoch_SocketIO_SocketIOEvent));
+        dict.Add(typeof(Action<Newtonsoft.Json.Linq.JArray>), new DelegateCreate(factory.System_Action_Newtonsoft_Json_Linq_JArray));
+        // These two take their type names from the System.ComponentModel using directive. Renaming
+        // or removing that directive breaks these lines and their counterparts in the other three
+        // blocks.
+        dict.Add(typeof(ListChangedEventHandler), new DelegateCreate(factory.System_ComponentModel_ListChangedEventHandler));
+        dict.Add(typeof(AddingNewEventHandler), new DelegateCreate(factory.System_ComponentModel_AddingNewEventHandler));
+        dict.Add(typeof(Action<System.Object>), new DelegateCreate(factory.System_Action_object));
+        dict.Add(typeof(Action<TMPro.TMP_TextInfo>), new DelegateCreate(factory.System_Action_TMPro_TMP_TextInfo));
+        // DelegateTraits is generic and Init is reached through the closed type. Static members of
+        // a generic class are kept separately for each closed type, so each call here fills a slot
+        // that only that delegate type sees. This block must list the same types as the dict block
+        // above. A type that is present in dict but missing here can still be created by Type, but
+        // not through the generic path.
+        DelegateTraits<Action>.Init(factory.System_Action);
+        DelegateTraits<UnityEngine.Events.UnityAction>.Init(factory.UnityEngine_Events_UnityAction);
+        DelegateTraits<Predicate<System.Int32>>.Init(factory.System_Predicate_int);
+        DelegateTraits<Action<System.Int32>>.Init(factory.System_Action_int);
+        DelegateTraits<Comparison<System.Int32>>.Init(factory.System_Comparison_int);
+        DelegateTraits<Func<System.Int32, System.Int32>>.Init(factory.System_Func_int_int);
+        DelegateTraits<Action<System.String>>.Init(factory.System_Action_string);
+        DelegateTraits<Action<System.String, System.String>>.Init(factory.System_Action_string_string);
+        DelegateTraits<Action<System.String, System.String, System.String>>.Init(factory.System_Action_string_string_string);
+        DelegateTraits<Action<System.String, System.Byte[]>>.Init(factory.System_Action_string_bytes);
+        DelegateTraits<DG.Tweening.TweenCallback>.Init(factory.DG_Tweening_TweenCallback);
+        DelegateTraits<DG.Tweening.Core.DOGetter<System.Single>>.Init(factory.DG_Tweening_Core_DOGetter_float);
+        DelegateTraits<DG.Tweening.Core.DOSetter<System.Single>>.Init(factory.DG_Tweening_Core_DOSetter_float);
+        DelegateTraits<DG.Tweening.Core.DOGetter<System.Double>>.Init(factory.DG_Tweening_Core_DOGetter_double);
+        DelegateTraits<DG.Tweening.Core.DOSetter<System.Double>>.Init(factory.DG_Tweening_Core_DOSetter_double);
+        DelegateTraits<DG.Tweening.Core.DOGetter<System.Int32>>.Init(factory.DG_Tweening_Core_DOGetter_int);
+        DelegateTraits<DG.Tweening.Core.DOSetter<System.Int32>>.Init(factory.DG_Tweening_Core_DOSetter_int);
+        DelegateTraits<DG.Tweening.Core.DOGetter<System.UInt32>>.Init(factory.DG_Tweening_Core_DOGetter_uint);
+        DelegateTraits<DG.Tweening.Core.DOSetter<System.UInt32>>.Init(factory.DG_Tweening_Core_DOSetter_uint);
+        DelegateTraits<DG.Tweening.Core.DOGetter<System.Int64>>.Init(factory.DG_Tweening_Core_DOGetter_long);
+        DelegateTraits<DG.Tweening.Core.DOSetter<System.Int64>>.Init(factory.DG_Tweening_Core_DOSetter_long);
+        DelegateTraits<DG.Tweening.Core.DOGetter<System.UInt64>>.Init(factory.DG_Tweening_Core_DOGetter_ulong);
+        DelegateTraits<DG.Tweening.Core.DOSetter<System.UInt64>>.Init(factory.DG_Tweening_Core_DOSetter_ulong);
+        DelegateTraits<DG.Tweening.Core.DOGetter<System.String>>.Init(factory.DG_Tweening_Core_DOGetter_string);
+        DelegateTraits<DG.Tweening.Core.DOSetter<System.String>>.Init(factory.DG_Tweening_Core_DOSetter_string);
+        DelegateTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>>.Init(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper);
+        DelegateTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>>.Init(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper);
+        DelegateTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>>.Init(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper);
+        DelegateTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>>.Init(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper);
+        DelegateTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>>.Init(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper);
+        DelegateTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>>.Init(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper);
+        DelegateTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>>.Init(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper);
+        DelegateTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>>.Init(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper);
+        DelegateTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.ColorWrapper>>.Init(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper);
+        DelegateTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.ColorWrapper>>.Init(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper);
+        DelegateTraits<DG.Tweening.Core.DOGetter<UnityEngine.Rect>>.Init(factory.DG_Tweening_Core_DOGetter_UnityEngine_Rect);
+        DelegateTraits<DG.Tweening.Core.DOSetter<UnityEngine.Rect>>.Init(factory.DG_Tweening_Core_DOSetter_UnityEngine_Rect);
+        DelegateTraits<DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>>.Init(factory.DG_Tweening_Core_DOGetter_UnityEngine_RectOffset);
+        DelegateTraits<DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>>.Init(factory.DG_Tweening_Core_DOSetter_UnityEngine_RectOffset);
+        DelegateTraits<DG.Tweening.Core.DOGetter<UnityEngine.Vector3>>.Init(factory.DG_Tweening_Core_DOGetter_UnityEngine_Vector3);
+        DelegateTraits<DG.Tweening.Core.DOSetter<UnityEngine.Vector3>>.Init(factory.DG_Tweening_Core_DOSetter_UnityEngine_Vector3);
+        DelegateTraits<UnityEngine.Camera.CameraCallback>.Init(factory.UnityEngine_Camera_CameraCallback);
+        DelegateTraits<UnityEngine.Application.AdvertisingIdentifierCallback>.Init(factory.UnityEngine_Application_AdvertisingIdentifierCallback);
+        DelegateTraits<UnityEngine.Application.LowMemoryCallback>.Init(factory.UnityEngine_Application_LowMemoryCallback);
+        DelegateTraits<UnityEngine.Application.LogCallback>.Init(factory.UnityEngine_Application_LogCallback);
+        DelegateTraits<Action<System.Boolean>>.Init(factory.System_Action_bool);
+        DelegateTraits<Func<System.Boolean>>.Init(factory.System_Func_bool);
+        DelegateTraits<UnityEngine.AudioClip.PCMReaderCallback>.Init(factory.UnityEngine_AudioClip_PCMReaderCallback);
+        DelegateTraits<UnityEngine.AudioClip.PCMSetPositionCallback>.Init(factory.UnityEngine_AudioClip_PCMSetPositionCallback);
+        DelegateTraits<Action<UnityEngine.AsyncOperation>>.Init(factory.System_Action_UnityEngine_AsyncOperation);
+        DelegateTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(factory.UnityEngine_RectTransform_ReapplyDrivenProperties);
+        DelegateTraits<UnityEngine.UI.InputField.OnValidateInput>.Init(factory.UnityEngine_UI_InputField_OnValidateInput);
+        DelegateTraits<UnityEngine.Events.UnityAction<System.Single>>.Init(factory.UnityEngine_Events_UnityAction_float);
+        DelegateTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(factory.UnityEngine_Events_UnityAction_bool);
+        DelegateTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(factory.UnityEngine_Canvas_WillRenderCanvases);
+        DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode>>.Init(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode);
+        DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>>.Init(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene);
+        DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene>>.Init(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene);
+        DelegateTraits<Action<NotiData>>.Init(factory.System_Action_NotiData);
+        DelegateTraits<Action<UnityEngine.Object[]>>.Init(factory.System_Action_UnityEngine_Objects);
+        DelegateTraits<Action<System.Int32, System.Int32>>.Init(factory.System_Action_int_int);
+        DelegateTraits<Func<System.String, UnityEngine.Sprite>>.Init(factory.System_Func_string_UnityEngine_Sprite);
+        DelegateTraits<UnityEngine.Events.UnityAction<System.String>>.Init(factory.UnityEngine_Events_UnityAction_string);
+        DelegateTraits<LuaFramework.EventTriggerListener.VoidDelegate>.Init(factory.LuaFramework_EventTriggerListener_VoidDelegate);
+        DelegateTraits<Action<BluetoothLEHardwareInterface.iBeaconData>>.Init(factory.System_Action_BluetoothLEHardwareInterface_iBeaconData);
+        DelegateTraits<Action<System.String, System.String, System.Int32, System.Byte[]>>.Init(factory.System_Action_string_string_int_bytes);
+        DelegateTraits<Action<System.String, System.String, System.Byte[]>>.Init(factory.System_Action_string_string_bytes);
+        DelegateTraits<Action<SuperScrollView.LoopListView2, SuperScrollView.LoopListViewItem2>>.Init(factory.System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2);
+        DelegateTraits<Func<SuperScrollView.LoopListView2, System.Int32, SuperScrollView.LoopListViewItem2>>.Init(factory.System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2);
+        DelegateTraits<Action<SuperScrollView.LoopListViewItem2, object>>.Init(factory.System_Action_SuperScrollView_LoopListViewItem2_object);
+        DelegateTraits<DragonBones.ListenerDelegate<DragonBones.EventObject>>.Init(factory.DragonBones_ListenerDelegate_DragonBones_EventObject);
+        DelegateTraits<Action<Dpoch.SocketIO.SocketIOException>>.Init(factory.System_Action_Dpoch_SocketIO_SocketIOException);
+        DelegateTraits<Action<Dpoch.SocketIO.SocketIOEvent>>.Init(factory.System_Action_Dpoch_SocketIO_SocketIOEvent);
+        DelegateTraits<Action<Newtonsoft.Json.Linq.JArray>>.Init(factory.System_Action_Newtonsoft_Json_Linq_JArray);
+        DelegateTraits<ListChangedEventHandler>.Init(factory.System_ComponentModel_ListChangedEventHandler);
+        DelegateTraits<AddingNewEventHandler>.Init(factory.System_ComponentModel_AddingNewEventHandler);
+        DelegateTraits<Action<System.Object>>.Init(factory.System_Action_object);
+        DelegateTraits<Action<TMPro.TMP_TextInfo>>.Init(factory.System_Action_TMPro_TMP_TextInfo);
+
+        // The Check_ members are stored per closed type in the same way. Each one has to be the
+        // checker for exactly the type it is registered under, because a mismatch would pass the
+        // wrong checker for that type without any error at this point.
+        TypeTraits<Action>.Init(factory.Check_System_Action);
+        TypeTraits<UnityEngine.Events.UnityAction>.Init(factory.Check_UnityEngine_Events_UnityAction);
+        TypeTraits<Predicate<System.Int32>>.Init(factory.Check_System_Predicate_int);
+        TypeTraits<Action<System.Int32>>.Init(factory.Check_System_Action_int);
+        TypeTraits<Comparison<System.Int32>>.Init(factory.Check_System_Comparison_int);
+        TypeTraits<Func<System.Int32, System.Int32>>.Init(factory.Check_System_Func_int_int);
+        TypeTraits<Action<System.String>>.Init(factory.Check_System_Action_string);
+        TypeTraits<Action<System.String, System.String>>.Init(factory.Check_System_Action_string_string);
+        TypeTraits<Action<System.String, System.String, System.String>>.Init(factory.Check_System_Action_string_string_string);
+        TypeTraits<Action<System.String, System.Byte[]>>.Init(factory.Check_System_Action_string_bytes);
+        TypeTraits<DG.Tweening.TweenCallback>.Init(factory.Check_DG_Tweening_TweenCallback);
+        TypeTraits<DG.Tweening.Core.DOGetter<System.Single>>.Init(factory.Check_DG_Tweening_Core_DOGetter_float);
+        TypeTraits<DG.Tweening.Core.DOSetter<System.Single>>.Init(factory.Check_DG_Tweening_Core_DOSetter_float);
+        TypeTraits<DG.Tweening.Core.DOGetter<System.Double>>.Init(factory.Check_DG_Tweening_Core_DOGetter_double);
+        TypeTraits<DG.Tweening.Core.DOSetter<System.Double>>.Init(factory.Check_DG_Tweening_Core_DOSetter_double);
+        TypeTraits<DG.Tweening.Core.DOGetter<System.Int32>>.Init(factory.Check_DG_Tweening_Core_DOGetter_int);
+        TypeTraits<DG.Tweening.Core.DOSetter<System.Int32>>.Init(factory.Check_DG_Tweening_Core_DOSetter_int);
+        TypeTraits<DG.Tweening.Core.DOGetter<System.UInt32>>.Init(factory.Check_DG_Tweening_Core_DOGetter_uint);
+        TypeTraits<DG.Tweening.Core.DOSetter<System.UInt32>>.Init(factory.Check_DG_Tweening_Core_DOSetter_uint);
+        TypeTraits<DG.Tweening.Core.DOGetter<System.Int64>>.Init(factory.Check_DG_Tweening_Core_DOGetter_long);
+        TypeTraits<DG.Tweening.Core.DOSetter<System.Int64>>.Init(factory.Check_DG_Tweening_Core_DOSetter_long);
+        TypeTraits<DG.Tweening.Core.DOGetter<System.UInt64>>.Init(factory.Check_DG_Tweening_Core_DOGetter_ulong);
+        TypeTraits<DG.Tweening.Core.DOSetter<System.UInt64>>.Init(factory.Check_DG_Tweening_Core_DOSetter_ulong);
+        TypeTraits<DG.Tweening.Core.DOGetter<System.String>>.Init(factory.Check_DG_Tweening_Core_DOGetter_string);
+        TypeTraits<DG.Tweening.Core.DOSetter<System.String>>.Init(factory.Check_DG_Tweening_Core_DOSetter_string);
+        TypeTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>>.Init(factory.Check_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper);
+        TypeTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>>.Init(factory.Check_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper);
+        TypeTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>>.Init(factory.Check_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper);
+        TypeTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>>.Init(factory.Check_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper);
+        TypeTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>>.Init(factory.Check_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper);
+        TypeTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>>.Init(factory.Check_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper);
+        TypeTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>>.Init(factory.Check_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper);
+        TypeTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>>.Init(factory.Check_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper);
+        TypeTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.ColorWrapper>>.Init(factory.Check_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper);
+        TypeTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.ColorWrapper>>.Init(factory.Check_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper);
+        TypeTraits<DG.Tweening.Core.DOGetter<UnityEngine.Rect>>.Init(factory.Check_DG_Tweening_Core_DOGetter_UnityEngine_Rect);
+        TypeTraits<DG.Tweening.Core.DOSetter<UnityEngine.Rect>>.Init(factory.Check_DG_Tweening_Core_DOSetter_UnityEngine_Rect);
+        TypeTraits<DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>>.Init(factory.Check_DG_Tweening_Core_DOGetter_UnityEngine_RectOffset);
+        TypeTraits<DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>>.Init(factory.Check_DG_Tweening_Core_DOSetter_UnityEngine_RectOffset);
+        TypeTraits<DG.Tweening.Core.DOGetter<UnityEngine.Vector3>>.Init(factory.Check_DG_Tweening_Core_DOGetter_UnityEngine_Vector3);
+        TypeTraits<DG.Tweening.Core.DOSetter<UnityEngine.Vector3>>.Init(factory.Check_DG_Tweening_Core_DOSetter_UnityEngine_Vector3);
+        TypeTraits<UnityEngine.Camera.CameraCallback>.Init(factory.Check_UnityEngine_Camera_CameraCallback);
+        TypeTraits<UnityEngine.Application.AdvertisingIdentifierCallback>.Init(factory.Check_UnityEngine_Application_AdvertisingIdentifierCallback);
+        TypeTraits<UnityEngine.Application.LowMemoryCallback>.Init(factory.Check_UnityEngine_Application_LowMemoryCallback);
+        TypeTraits<UnityEngine.Application.LogCallback>.Init(factory.Check_UnityEngine_Application_LogCallback);
+        TypeTraits<Action<System.Boolean>>.Init(factory.Check_System_Action_bool);
+        TypeTraits<Func<System.Boolean>>.Init(factory.Check_System_Func_bool);
+        TypeTraits<UnityEngine.AudioClip.PCMReaderCallback>.Init(factory.Check_UnityEngine_AudioClip_PCMReaderCallback);
+        TypeTraits<UnityEngine.AudioClip.PCMSetPositionCallback>.Init(factory.Check_UnityEngine_AudioClip_PCMSetPositionCallback);
+        TypeTraits<Action<UnityEngine.AsyncOperation>>.Init(factory.Check_System_Action_UnityEngine_AsyncOperation);
+        TypeTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(factory.Check_UnityEngine_RectTransform_ReapplyDrivenProperties);
+        TypeTraits<UnityEngine.UI.InputField.OnValidateInput>.Init(factory.Check_UnityEngine_UI_InputField_OnValidateInput);
+        TypeTraits<UnityEngine.Events.UnityAction<System.Single>>.Init(factory.Check_UnityEngine_Events_UnityAction_float);
+        TypeTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(factory.Check_UnityEngine_Events_UnityAction_bool);
+        TypeTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(factory.Check_UnityEngine_Canvas_WillRenderCanvases);
+        TypeTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode>>.Init(factory.Check_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode);
+        TypeTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>>.Init(factory.Check_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene);
+        TypeTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene>>.Init(factory.Check_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene);
+        TypeTraits<Action<NotiData>>.Init(factory.Check_System_Action_NotiData);
+        TypeTraits<Action<UnityEngine.Object[]>>.Init(factory.Check_System_Action_UnityEngine_Objects);
+        TypeTraits<Action<System.Int32, System.Int32>>.Init(factory.Check_System_Action_int_int);
+        TypeTraits<Func<System.String, UnityEngine.Sprite>>.Init(factory.Check_System_Func_string_UnityEngine_Sprite);
+        TypeTraits<UnityEngine.Events.UnityAction<System.String>>.Init(factory.Check_UnityEngine_Events_UnityAction_string);
+        TypeTraits<LuaFramework.EventTriggerListener.VoidDelegate>.Init(factory.Check_LuaFramework_EventTriggerListener_VoidDelegate);
+        TypeTraits<Action<BluetoothLEHardwareInterface.iBeaconData>>.Init(factory.Check_System_Action_BluetoothLEHardwareInterface_iBeaconData);
+        TypeTraits<Action<System.String, System.String, System.Int32, System.Byte[]>>.Init(factory.Check_System_Action_string_string_int_bytes);
+        TypeTraits<Action<System.String, System.String, System.Byte[]>>.Init(factory.Check_System_Action_string_string_bytes);
+        TypeTraits<Action<SuperScrollView.LoopListView2, SuperScrollView.LoopListViewItem2>>.Init(factory.Check_System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2);
+        TypeTraits<Func<SuperScrollView.LoopListView2, System.Int32, SuperScrollView.LoopListViewItem2>>.Init(factory.Check_System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2);
+        TypeTraits<Action<SuperScrollView.LoopListViewItem2, object>>.Init(factory.Check_System_Action_SuperScrollView_LoopListViewItem2_object);
+        TypeTraits<DragonBones.ListenerDelegate<DragonBones.EventObject>>.Init(factory.Check_DragonBones_ListenerDelegate_DragonBones_EventObject);
+        TypeTraits<Action<Dpoch.SocketIO.SocketIOException>>.Init(factory.Check_System_Action_Dpoch_SocketIO_SocketIOException);
+        TypeTraits<Action<Dpoch.SocketIO.SocketIOEvent>>.Init(factory.Check_System_Action_Dpoch_SocketIO_SocketIOEvent);
+        TypeTraits<Action<Newtonsoft.Json.Linq.JArray>>.Init(factory.Check_System_Action_Newtonsoft_Json_Linq_JArray);
+        TypeTraits<ListChangedEventHandler>.Init(factory.Check_System_ComponentModel_ListChangedEventHandler);
+        TypeTraits<AddingNewEventHandler>.Init(factory.Check_System_ComponentModel_AddingNewEventHandler);
+        TypeTraits<Action<System.Object>>.Init(factory.Check_System_Action_object);
+        TypeTraits<Action<TMPro.TMP_TextInfo>>.Init(factory.Check_System_Action_TMPro_TMP_TextInfo);
+        // Push is set by plain assignment rather than through Init. Running Register again
+        // overwrites the previous pusher instead of adding a second one, so the last assignment
+        // for a type wins. Keep this list in the same set and order as the blocks above, so that a
+        // missing type is easy to spot when comparing them.
+        StackTraits<Action>.Push = factory.Push_System_Action;
+        StackTraits<UnityEngine.Events.UnityAction>.Push = factory.Push_UnityEngine_Events_UnityAction;
+        StackTraits<Predicate<System.Int32>>.Push = factory.Push_System_Predicate_int;
+        StackTraits<Action<System.Int32>>.Push = factory.Push_System_Action_int;
+        StackTraits<Comparison<System.Int32>>.Push = factory.Push_System_Comparison_int;
+        StackTraits<Func<System.Int32, System.Int32>>.Push = factory.Push_System_Func_int_int;
+        StackTraits<Action<System.String>>.Push = factory.Push_System_Action_string;
+        StackTraits<Action<System.String, System.String>>.Push = factory.Push_System_Action_string_string;
+        StackTraits<Action<System.String, System.String, System.String>>.Push = factory.Push_System_Action_string_string_string;
+        StackTraits<Action<System.String, System.Byte[]>>.Push = factory.Push_System_Action_string_bytes;
+        StackTraits<DG.Tweening.TweenCallback>.Push = factory.Push_DG_Tweening_TweenCallback;
+        StackTraits<DG.Tweening.Core.DOGetter<System.Single>>.Push = factory.Push_DG_Tweening_Core_DOGetter_float;
+        StackTraits<DG.Tweening.Core.DOSetter<System.Single>>.Push = factory.Push_DG_Tweening_Core_DOSetter_float;
+        StackTraits<DG.Tweening.Core.DOGetter<System.Double>>.Push = factory.Push_DG_Tweening_Core_DOGetter_double;
+        StackTraits<DG.Tweening.Core.DOSetter<System.Double>>.Push = factory.Push_DG_Tweening_Core_DOSetter_double;
+        StackTraits<DG.Tweening.Core.DOGetter<System.Int32>>.Push = factory.Push_DG_Tweening_Core_DOGetter_int;
+        StackTraits<DG.Tweening.Core.DOSetter<System.Int32>>.Push = factory.Push_DG_Tweening_Core_DOSetter_int;
+        StackTraits<DG.Tweening.Core.DOGetter<System.UInt32>>.Push = factory.Push_DG_Tweening_Core_DOGetter_uint;
+        StackTraits<DG.Tweening.Core.DOSetter<System.UInt32>>.Push = factory.Push_DG_Tweening_Core_DOSetter_uint;
+        StackTraits<DG.Tweening.Core.DOGetter<System.Int64>>.Push = factory.Push_DG_Tweening_Core_DOGetter_long;
+        StackTraits<DG.Tweening.Core.DOSetter<System.Int64>>.Push = factory.Push_DG_Tweening_Core_DOSetter_long;
+        StackTraits<DG.Tweening.Core.DOGetter<System.UInt64>>.Push = factory.Push_DG_Tweening_Core_DOGetter_ulong;
+        StackTraits<DG.Tweening.Core.DOSetter<System.UInt64>>.Push = factory.Push_DG_Tweening_Core_DOSetter_ulong;
+        StackTraits<DG.Tweening.Core.DOGetter<System.String>>.Push = factory.Push_DG_Tweening_Core_DOGetter_string;
+        StackTraits<DG.Tweening.Core.DOSetter<System.String>>.Push = factory.Push_DG_Tweening_Core_DOSetter_string;
+        StackTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>>.Push = factory.Push_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper;
+        StackTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>>.Push = factory.Push_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper;
+        StackTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>>.Push = factory.Push_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper;
+        StackTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>>.Push = factory.Push_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper;
+        StackTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>>.Push = factory.Push_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper;
+        StackTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>>.Push = factory.Push_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper;
+        StackTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>>.Push = factory.Push_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper;
+        StackTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>>.Push = factory.Push_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper;
+        StackTraits<DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.ColorWrapper>>.Push = factory.Push_DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper;
+        StackTraits<DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.ColorWrapper>>.Push = factory.Push_DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper;
+        StackTraits<DG.Tweening.Core.DOGetter<UnityEngine.Rect>>.Push = factory.Push_DG_Tweening_Core_DOGetter_UnityEngine_Rect;
+        StackTraits<DG.Tweening.Core.DOSetter<UnityEngine.Rect>>.Push = factory.Push_DG_Tweening_Core_DOSetter_UnityEngine_Rect;
+        StackTraits<DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>>.Push = factory.Push_DG_Tweening_Core_DOGetter_UnityEngine_RectOffset;
+        StackTraits<DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>>.Push = factory.Push_DG_Tweening_Core_DOSetter_UnityEngine_RectOffset;
+        StackTraits<DG.Tweening.Core.DOGetter<UnityEngine.Vector3>>.Push = factory.Push_DG_Tweening_Core_DOGetter_UnityEngine_Vector3;
+        StackTraits<DG.Tweening.Core.DOSetter<UnityEngine.Vector3>>.Push = factory.Push_DG_Tweening_Core_DOSetter_UnityEngine_Vector3;
+        StackTraits<UnityEngine.Camera.CameraCallback>.Push = factory.Push_UnityEngine_Camera_CameraCallback;
+        StackTraits<UnityEngine.Application.AdvertisingIdentifierCallback>.Push = factory.Push_UnityEngine_Application_AdvertisingIdentifierCallback;
+        StackTraits<UnityEngine.Application.LowMemoryCallback>.Push = factory.Push_UnityEngine_Application_LowMemoryCallback;
+        StackTraits<UnityEngine.Application.LogCallback>.Push = factory.Push_UnityEngine_Application_LogCallback;
+        StackTraits<Action<System.Boolean>>.Push = factory.Push_System_Action_bool;
+        StackTraits<Func<System.Boolean>>.Push = factory.Push_System_Func_bool;
+        StackTraits<UnityEngine.AudioClip.PCMReaderCallback>.Push = factory.Push_UnityEngine_AudioClip_PCMReaderCallback;
+        StackTraits<UnityEngine.AudioClip.PCMSetPositionCallback>.Push = factory.Push_UnityEngine_AudioClip_PCMSetPositionCallback;
+        StackTraits<Action<UnityEngine.AsyncOperation>>.Push = factory.Push_System_Action_UnityEngine_AsyncOperation;
+        StackTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Push = factory.Push_UnityEngine_RectTransform_ReapplyDrivenProperties;
+        StackTraits<UnityEngine.UI.InputField.OnValidateInput>.Push = factory.Push_UnityEngine_UI_InputField_OnValidateInput;
+        StackTraits<UnityEngine.Events.UnityAction<System.Single>>.Push = factory.Push_UnityEngine_Events_UnityAction_float;
+        StackTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Push = factory.Push_UnityEngine_Events_UnityAction_bool;
+        StackTraits<UnityEngine.Canvas.WillRenderCanvases>.Push = factory.Push_UnityEngine_Canvas_WillRenderCanvases;
+        StackTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode>>.Push = factory.Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode;
+        StackTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>>.Push = factory.Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene;
+        StackTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene>>.Push = factory.Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene;
+        StackTraits<Action<NotiData>>.Push = factory.Push_System_Action_NotiData;
+        StackTraits<Action<UnityEngine.Object[]>>.Push = factory.Push_System_Action_UnityEngine_Objects;
+        StackTraits<Action<System.Int32, System.Int32>>.Push = factory.Push_System_Action_int_int;
+        StackTraits<Func<System.String, UnityEngine.Sprite>>.Push = factory.Push_System_Func_string_UnityEngine_Sprite;
+        StackTraits<UnityEngine.Events.UnityAction<System.String>>.Push = factory.Push_UnityEngine_Events_UnityAction_string;
+        StackTraits<LuaFramework.EventTriggerListener.VoidDelegate>.Push = factory.Push_LuaFramework_EventTriggerListener_VoidDelegate;
+        StackTraits<Action<BluetoothLEHardwareInterface.iBeaconData>>.Push = factory.Push_System_Action_BluetoothLEHardwareInterface_iBeaconData;
+        StackTraits<Action<System.String, System.String, System.Int32, System.Byte[]>>.Push = factory.Push_System_Action_string_string_int_bytes;
+        StackTraits<Action<System.String, System.String, System.Byte[]>>.Push = factory.Push_System_Action_string_string_bytes;
+        StackTraits<Action<SuperScrollView.LoopListView2, SuperScrollView.LoopListViewItem2>>.Push = factory.Push_System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2;
+        StackTraits<Func<SuperScrollView.LoopListView2, System.Int32, SuperScrollView.LoopListViewItem2>>.Push = factory.Push_System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2;
+        StackTraits<Action<SuperScrollView.LoopListViewItem2, object>>.Push = factory.Push_System_Action_SuperScrollView_LoopListViewItem2_object;
+        StackTraits<DragonBones.ListenerDelegate<DragonBones.EventObject>>.Push = factory.Push_DragonBones_ListenerDelegate_DragonBones_EventObject;
+        StackTraits<Action<Dpoch.SocketIO.SocketIOException>>.Push = factory.Push_System_Action_Dpoch_SocketIO_SocketIOException;
+        StackTraits<Action<Dpoch.SocketIO.SocketIOEvent>>.Push = factory.Push_System_Action_Dpoch_SocketIO_SocketIOEvent;
+        StackTraits<Action<Newtonsoft.Json.Linq.JArray>>.Push = factory.Push_System_Action_Newtonsoft_Json_Linq_JArray;
+        StackTraits<ListChangedEventHandler>.Push = factory.Push_System_ComponentModel_ListChangedEventHandler;
+        StackTraits<AddingNewEventHandler>.Push = factory.Push_System_ComponentModel_AddingNewEventHandler;
+        StackTraits<Action<System.Object>>.Push = factory.Push_System_Action_object;
+        StackTraits<Action<TMPro.TMP_TextInfo>>.Push = factory.Push_System_Action_TMPro_TMP_TextInfo;
+    }
+}

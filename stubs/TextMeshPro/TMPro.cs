@@ -1,0 +1,7 @@
+// Stand-in for TextMeshPro: the text info type that DelegateFactory registers, type only.
+namespace TMPro
+{
+	public class TMP_TextInfo
+	{
+	}
+}

@@ -1,9 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using LuaInterface;
 
 public partial class DelegateFactory
 {
+    public delegate Delegate DelegateCreate(LuaFunction func, LuaTable self, bool flag);
+
+    /// <summary>
+    /// The creator of each registered delegate type, for types known only at run time.
+    /// </summary>
+    public static Dictionary<Type, DelegateCreate> dict = new Dictionary<Type, DelegateCreate>();
+    static DelegateFactory factory = new DelegateFactory();
     /// <summary>
     /// Fills four parallel registries for each supported delegate type: a creator looked up by
     /// Type, a creator bound to the generic type, a checker, and a pusher. Every type listed in one
@@ -368,5 +376,2210 @@ public partial class DelegateFactory
         StackTraits<AddingNewEventHandler>.Push = factory.Push_System_ComponentModel_AddingNewEventHandler;
         StackTraits<Action<System.Object>>.Push = factory.Push_System_Action_object;
         StackTraits<Action<TMPro.TMP_TextInfo>>.Push = factory.Push_System_Action_TMPro_TMP_TextInfo;
+    }
+
+    public System.Action System_Action(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_Event target = new System_Action_Event(func);
+            System.Action d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_Event target = new System_Action_Event(func, self);
+            System.Action d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action), L, pos);
+    }
+
+    void Push_System_Action(IntPtr L, System.Action o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public UnityEngine.Events.UnityAction UnityEngine_Events_UnityAction(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => { };
+        }
+
+        if (!flag)
+        {
+            UnityEngine_Events_UnityAction_Event target = new UnityEngine_Events_UnityAction_Event(func);
+            UnityEngine.Events.UnityAction d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            UnityEngine_Events_UnityAction_Event target = new UnityEngine_Events_UnityAction_Event(func, self);
+            UnityEngine.Events.UnityAction d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_UnityEngine_Events_UnityAction(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(UnityEngine.Events.UnityAction), L, pos);
+    }
+
+    void Push_UnityEngine_Events_UnityAction(IntPtr L, UnityEngine.Events.UnityAction o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Predicate<int> System_Predicate_int(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => default(bool);
+        }
+
+        if (!flag)
+        {
+            System_Predicate_int_Event target = new System_Predicate_int_Event(func);
+            System.Predicate<int> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Predicate_int_Event target = new System_Predicate_int_Event(func, self);
+            System.Predicate<int> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Predicate_int(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Predicate<int>), L, pos);
+    }
+
+    void Push_System_Predicate_int(IntPtr L, System.Predicate<int> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<int> System_Action_int(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_int_Event target = new System_Action_int_Event(func);
+            System.Action<int> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_int_Event target = new System_Action_int_Event(func, self);
+            System.Action<int> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_int(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<int>), L, pos);
+    }
+
+    void Push_System_Action_int(IntPtr L, System.Action<int> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Comparison<int> System_Comparison_int(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1) => default(int);
+        }
+
+        if (!flag)
+        {
+            System_Comparison_int_Event target = new System_Comparison_int_Event(func);
+            System.Comparison<int> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Comparison_int_Event target = new System_Comparison_int_Event(func, self);
+            System.Comparison<int> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Comparison_int(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Comparison<int>), L, pos);
+    }
+
+    void Push_System_Comparison_int(IntPtr L, System.Comparison<int> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Func<int, int> System_Func_int_int(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => default(int);
+        }
+
+        if (!flag)
+        {
+            System_Func_int_int_Event target = new System_Func_int_int_Event(func);
+            System.Func<int, int> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Func_int_int_Event target = new System_Func_int_int_Event(func, self);
+            System.Func<int, int> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Func_int_int(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Func<int, int>), L, pos);
+    }
+
+    void Push_System_Func_int_int(IntPtr L, System.Func<int, int> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<string> System_Action_string(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_string_Event target = new System_Action_string_Event(func);
+            System.Action<string> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_string_Event target = new System_Action_string_Event(func, self);
+            System.Action<string> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_string(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<string>), L, pos);
+    }
+
+    void Push_System_Action_string(IntPtr L, System.Action<string> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<string, string> System_Action_string_string(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_string_string_Event target = new System_Action_string_string_Event(func);
+            System.Action<string, string> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_string_string_Event target = new System_Action_string_string_Event(func, self);
+            System.Action<string, string> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_string_string(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<string, string>), L, pos);
+    }
+
+    void Push_System_Action_string_string(IntPtr L, System.Action<string, string> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<string, string, string> System_Action_string_string_string(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1, param2) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_string_string_string_Event target = new System_Action_string_string_string_Event(func);
+            System.Action<string, string, string> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_string_string_string_Event target = new System_Action_string_string_string_Event(func, self);
+            System.Action<string, string, string> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_string_string_string(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<string, string, string>), L, pos);
+    }
+
+    void Push_System_Action_string_string_string(IntPtr L, System.Action<string, string, string> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<string, byte[]> System_Action_string_bytes(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_string_bytes_Event target = new System_Action_string_bytes_Event(func);
+            System.Action<string, byte[]> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_string_bytes_Event target = new System_Action_string_bytes_Event(func, self);
+            System.Action<string, byte[]> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_string_bytes(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<string, byte[]>), L, pos);
+    }
+
+    void Push_System_Action_string_bytes(IntPtr L, System.Action<string, byte[]> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.TweenCallback DG_Tweening_TweenCallback(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => { };
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_TweenCallback_Event target = new DG_Tweening_TweenCallback_Event(func);
+            DG.Tweening.TweenCallback d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_TweenCallback_Event target = new DG_Tweening_TweenCallback_Event(func, self);
+            DG.Tweening.TweenCallback d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_TweenCallback(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.TweenCallback), L, pos);
+    }
+
+    void Push_DG_Tweening_TweenCallback(IntPtr L, DG.Tweening.TweenCallback o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOGetter<float> DG_Tweening_Core_DOGetter_float(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => default(float);
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOGetter_float_Event target = new DG_Tweening_Core_DOGetter_float_Event(func);
+            DG.Tweening.Core.DOGetter<float> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOGetter_float_Event target = new DG_Tweening_Core_DOGetter_float_Event(func, self);
+            DG.Tweening.Core.DOGetter<float> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_float(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<float>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_float(IntPtr L, DG.Tweening.Core.DOGetter<float> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOSetter<float> DG_Tweening_Core_DOSetter_float(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOSetter_float_Event target = new DG_Tweening_Core_DOSetter_float_Event(func);
+            DG.Tweening.Core.DOSetter<float> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOSetter_float_Event target = new DG_Tweening_Core_DOSetter_float_Event(func, self);
+            DG.Tweening.Core.DOSetter<float> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_float(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<float>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_float(IntPtr L, DG.Tweening.Core.DOSetter<float> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOGetter<double> DG_Tweening_Core_DOGetter_double(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => default(double);
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOGetter_double_Event target = new DG_Tweening_Core_DOGetter_double_Event(func);
+            DG.Tweening.Core.DOGetter<double> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOGetter_double_Event target = new DG_Tweening_Core_DOGetter_double_Event(func, self);
+            DG.Tweening.Core.DOGetter<double> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_double(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<double>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_double(IntPtr L, DG.Tweening.Core.DOGetter<double> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOSetter<double> DG_Tweening_Core_DOSetter_double(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOSetter_double_Event target = new DG_Tweening_Core_DOSetter_double_Event(func);
+            DG.Tweening.Core.DOSetter<double> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOSetter_double_Event target = new DG_Tweening_Core_DOSetter_double_Event(func, self);
+            DG.Tweening.Core.DOSetter<double> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_double(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<double>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_double(IntPtr L, DG.Tweening.Core.DOSetter<double> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOGetter<int> DG_Tweening_Core_DOGetter_int(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => default(int);
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOGetter_int_Event target = new DG_Tweening_Core_DOGetter_int_Event(func);
+            DG.Tweening.Core.DOGetter<int> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOGetter_int_Event target = new DG_Tweening_Core_DOGetter_int_Event(func, self);
+            DG.Tweening.Core.DOGetter<int> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_int(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<int>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_int(IntPtr L, DG.Tweening.Core.DOGetter<int> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOSetter<int> DG_Tweening_Core_DOSetter_int(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOSetter_int_Event target = new DG_Tweening_Core_DOSetter_int_Event(func);
+            DG.Tweening.Core.DOSetter<int> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOSetter_int_Event target = new DG_Tweening_Core_DOSetter_int_Event(func, self);
+            DG.Tweening.Core.DOSetter<int> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_int(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<int>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_int(IntPtr L, DG.Tweening.Core.DOSetter<int> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOGetter<uint> DG_Tweening_Core_DOGetter_uint(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => default(uint);
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOGetter_uint_Event target = new DG_Tweening_Core_DOGetter_uint_Event(func);
+            DG.Tweening.Core.DOGetter<uint> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOGetter_uint_Event target = new DG_Tweening_Core_DOGetter_uint_Event(func, self);
+            DG.Tweening.Core.DOGetter<uint> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_uint(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<uint>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_uint(IntPtr L, DG.Tweening.Core.DOGetter<uint> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOSetter<uint> DG_Tweening_Core_DOSetter_uint(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOSetter_uint_Event target = new DG_Tweening_Core_DOSetter_uint_Event(func);
+            DG.Tweening.Core.DOSetter<uint> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOSetter_uint_Event target = new DG_Tweening_Core_DOSetter_uint_Event(func, self);
+            DG.Tweening.Core.DOSetter<uint> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOSetter_uint(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOSetter<uint>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOSetter_uint(IntPtr L, DG.Tweening.Core.DOSetter<uint> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DG.Tweening.Core.DOGetter<long> DG_Tweening_Core_DOGetter_long(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return () => default(long);
+        }
+
+        if (!flag)
+        {
+            DG_Tweening_Core_DOGetter_long_Event target = new DG_Tweening_Core_DOGetter_long_Event(func);
+            DG.Tweening.Core.DOGetter<long> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DG_Tweening_Core_DOGetter_long_Event target = new DG_Tweening_Core_DOGetter_long_Event(func, self);
+            DG.Tweening.Core.DOGetter<long> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DG_Tweening_Core_DOGetter_long(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DG.Tweening.Core.DOGetter<long>), L, pos);
+    }
+
+    void Push_DG_Tweening_Core_DOGetter_long(IntPtr L, DG.Tweening.Core.DOGetter<long> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<SuperScrollView.LoopListViewItem2, object> System_Action_SuperScrollView_LoopListViewItem2_object(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_SuperScrollView_LoopListViewItem2_object_Event target = new System_Action_SuperScrollView_LoopListViewItem2_object_Event(func);
+            System.Action<SuperScrollView.LoopListViewItem2, object> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_SuperScrollView_LoopListViewItem2_object_Event target = new System_Action_SuperScrollView_LoopListViewItem2_object_Event(func, self);
+            System.Action<SuperScrollView.LoopListViewItem2, object> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_SuperScrollView_LoopListViewItem2_object(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<SuperScrollView.LoopListViewItem2, object>), L, pos);
+    }
+
+    void Push_System_Action_SuperScrollView_LoopListViewItem2_object(IntPtr L, System.Action<SuperScrollView.LoopListViewItem2, object> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public DragonBones.ListenerDelegate<DragonBones.EventObject> DragonBones_ListenerDelegate_DragonBones_EventObject(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1) => { };
+        }
+
+        if (!flag)
+        {
+            DragonBones_ListenerDelegate_DragonBones_EventObject_Event target = new DragonBones_ListenerDelegate_DragonBones_EventObject_Event(func);
+            DragonBones.ListenerDelegate<DragonBones.EventObject> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DragonBones_ListenerDelegate_DragonBones_EventObject_Event target = new DragonBones_ListenerDelegate_DragonBones_EventObject_Event(func, self);
+            DragonBones.ListenerDelegate<DragonBones.EventObject> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_DragonBones_ListenerDelegate_DragonBones_EventObject(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(DragonBones.ListenerDelegate<DragonBones.EventObject>), L, pos);
+    }
+
+    void Push_DragonBones_ListenerDelegate_DragonBones_EventObject(IntPtr L, DragonBones.ListenerDelegate<DragonBones.EventObject> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<Dpoch.SocketIO.SocketIOException> System_Action_Dpoch_SocketIO_SocketIOException(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_Dpoch_SocketIO_SocketIOException_Event target = new System_Action_Dpoch_SocketIO_SocketIOException_Event(func);
+            System.Action<Dpoch.SocketIO.SocketIOException> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_Dpoch_SocketIO_SocketIOException_Event target = new System_Action_Dpoch_SocketIO_SocketIOException_Event(func, self);
+            System.Action<Dpoch.SocketIO.SocketIOException> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_Dpoch_SocketIO_SocketIOException(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<Dpoch.SocketIO.SocketIOException>), L, pos);
+    }
+
+    void Push_System_Action_Dpoch_SocketIO_SocketIOException(IntPtr L, System.Action<Dpoch.SocketIO.SocketIOException> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<Dpoch.SocketIO.SocketIOEvent> System_Action_Dpoch_SocketIO_SocketIOEvent(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_Dpoch_SocketIO_SocketIOEvent_Event target = new System_Action_Dpoch_SocketIO_SocketIOEvent_Event(func);
+            System.Action<Dpoch.SocketIO.SocketIOEvent> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_Dpoch_SocketIO_SocketIOEvent_Event target = new System_Action_Dpoch_SocketIO_SocketIOEvent_Event(func, self);
+            System.Action<Dpoch.SocketIO.SocketIOEvent> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_Dpoch_SocketIO_SocketIOEvent(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<Dpoch.SocketIO.SocketIOEvent>), L, pos);
+    }
+
+    void Push_System_Action_Dpoch_SocketIO_SocketIOEvent(IntPtr L, System.Action<Dpoch.SocketIO.SocketIOEvent> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<Newtonsoft.Json.Linq.JArray> System_Action_Newtonsoft_Json_Linq_JArray(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_Newtonsoft_Json_Linq_JArray_Event target = new System_Action_Newtonsoft_Json_Linq_JArray_Event(func);
+            System.Action<Newtonsoft.Json.Linq.JArray> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_Newtonsoft_Json_Linq_JArray_Event target = new System_Action_Newtonsoft_Json_Linq_JArray_Event(func, self);
+            System.Action<Newtonsoft.Json.Linq.JArray> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_Newtonsoft_Json_Linq_JArray(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<Newtonsoft.Json.Linq.JArray>), L, pos);
+    }
+
+    void Push_System_Action_Newtonsoft_Json_Linq_JArray(IntPtr L, System.Action<Newtonsoft.Json.Linq.JArray> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.ComponentModel.ListChangedEventHandler System_ComponentModel_ListChangedEventHandler(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1) => { };
+        }
+
+        if (!flag)
+        {
+            System_ComponentModel_ListChangedEventHandler_Event target = new System_ComponentModel_ListChangedEventHandler_Event(func);
+            System.ComponentModel.ListChangedEventHandler d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_ComponentModel_ListChangedEventHandler_Event target = new System_ComponentModel_ListChangedEventHandler_Event(func, self);
+            System.ComponentModel.ListChangedEventHandler d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_ComponentModel_ListChangedEventHandler(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.ComponentModel.ListChangedEventHandler), L, pos);
+    }
+
+    void Push_System_ComponentModel_ListChangedEventHandler(IntPtr L, System.ComponentModel.ListChangedEventHandler o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.ComponentModel.AddingNewEventHandler System_ComponentModel_AddingNewEventHandler(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0, param1) => { };
+        }
+
+        if (!flag)
+        {
+            System_ComponentModel_AddingNewEventHandler_Event target = new System_ComponentModel_AddingNewEventHandler_Event(func);
+            System.ComponentModel.AddingNewEventHandler d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_ComponentModel_AddingNewEventHandler_Event target = new System_ComponentModel_AddingNewEventHandler_Event(func, self);
+            System.ComponentModel.AddingNewEventHandler d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_ComponentModel_AddingNewEventHandler(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.ComponentModel.AddingNewEventHandler), L, pos);
+    }
+
+    void Push_System_ComponentModel_AddingNewEventHandler(IntPtr L, System.ComponentModel.AddingNewEventHandler o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<object> System_Action_object(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_object_Event target = new System_Action_object_Event(func);
+            System.Action<object> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_object_Event target = new System_Action_object_Event(func, self);
+            System.Action<object> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_object(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<object>), L, pos);
+    }
+
+    void Push_System_Action_object(IntPtr L, System.Action<object> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public System.Action<TMPro.TMP_TextInfo> System_Action_TMPro_TMP_TextInfo(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => { };
+        }
+
+        if (!flag)
+        {
+            System_Action_TMPro_TMP_TextInfo_Event target = new System_Action_TMPro_TMP_TextInfo_Event(func);
+            System.Action<TMPro.TMP_TextInfo> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            System_Action_TMPro_TMP_TextInfo_Event target = new System_Action_TMPro_TMP_TextInfo_Event(func, self);
+            System.Action<TMPro.TMP_TextInfo> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    bool Check_System_Action_TMPro_TMP_TextInfo(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(System.Action<TMPro.TMP_TextInfo>), L, pos);
+    }
+
+    void Push_System_Action_TMPro_TMP_TextInfo(IntPtr L, System.Action<TMPro.TMP_TextInfo> o)
+    {
+        ToLua.Push(L, o);
+    }
+
+    public class System_Action_Event : LuaDelegate
+    {
+        public System_Action_Event(LuaFunction func) : base(func) { }
+        public System_Action_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+
+        public void CallWithSelf()
+        {
+            func.Call(self);
+        }
+    }
+
+    public class UnityEngine_Events_UnityAction_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+
+        public void CallWithSelf()
+        {
+            func.Call(self);
+        }
+    }
+
+    public class System_Predicate_int_Event : LuaDelegate
+    {
+        public System_Predicate_int_Event(LuaFunction func) : base(func) { }
+        public System_Predicate_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public bool Call(int param0)
+        {
+            return func.Invoke<bool>(param0);
+        }
+
+        public bool CallWithSelf(int param0)
+        {
+            return func.Invoke<bool>(self, param0);
+        }
+    }
+
+    public class System_Action_int_Event : LuaDelegate
+    {
+        public System_Action_int_Event(LuaFunction func) : base(func) { }
+        public System_Action_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(int param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(int param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Comparison_int_Event : LuaDelegate
+    {
+        public System_Comparison_int_Event(LuaFunction func) : base(func) { }
+        public System_Comparison_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public int Call(int param0, int param1)
+        {
+            return func.Invoke<int>(param0, param1);
+        }
+
+        public int CallWithSelf(int param0, int param1)
+        {
+            return func.Invoke<int>(self, param0, param1);
+        }
+    }
+
+    public class System_Func_int_int_Event : LuaDelegate
+    {
+        public System_Func_int_int_Event(LuaFunction func) : base(func) { }
+        public System_Func_int_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public int Call(int param0)
+        {
+            return func.Invoke<int>(param0);
+        }
+
+        public int CallWithSelf(int param0)
+        {
+            return func.Invoke<int>(self, param0);
+        }
+    }
+
+    public class System_Action_string_Event : LuaDelegate
+    {
+        public System_Action_string_Event(LuaFunction func) : base(func) { }
+        public System_Action_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(string param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_string_string_Event : LuaDelegate
+    {
+        public System_Action_string_string_Event(LuaFunction func) : base(func) { }
+        public System_Action_string_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, string param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(string param0, string param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class System_Action_string_string_string_Event : LuaDelegate
+    {
+        public System_Action_string_string_string_Event(LuaFunction func) : base(func) { }
+        public System_Action_string_string_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, string param1, string param2)
+        {
+            func.Call(param0, param1, param2);
+        }
+
+        public void CallWithSelf(string param0, string param1, string param2)
+        {
+            func.Call(self, param0, param1, param2);
+        }
+    }
+
+    public class System_Action_string_bytes_Event : LuaDelegate
+    {
+        public System_Action_string_bytes_Event(LuaFunction func) : base(func) { }
+        public System_Action_string_bytes_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, byte[] param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(string param0, byte[] param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class DG_Tweening_TweenCallback_Event : LuaDelegate
+    {
+        public DG_Tweening_TweenCallback_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_TweenCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+
+        public void CallWithSelf()
+        {
+            func.Call(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_float_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_float_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public float Call()
+        {
+            return func.Invoke<float>();
+        }
+
+        public float CallWithSelf()
+        {
+            return func.Invoke<float>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_float_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_float_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(float param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(float param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_double_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_double_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_double_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public double Call()
+        {
+            return func.Invoke<double>();
+        }
+
+        public double CallWithSelf()
+        {
+            return func.Invoke<double>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_double_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_double_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_double_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(double param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(double param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_int_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_int_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public int Call()
+        {
+            return func.Invoke<int>();
+        }
+
+        public int CallWithSelf()
+        {
+            return func.Invoke<int>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_int_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_int_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(int param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(int param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_uint_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_uint_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_uint_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public uint Call()
+        {
+            return func.Invoke<uint>();
+        }
+
+        public uint CallWithSelf()
+        {
+            return func.Invoke<uint>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_uint_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_uint_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_uint_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(uint param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(uint param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_long_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_long_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_long_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public long Call()
+        {
+            return func.Invoke<long>();
+        }
+
+        public long CallWithSelf()
+        {
+            return func.Invoke<long>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_long_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_long_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_long_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(long param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(long param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_ulong_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_ulong_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_ulong_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public ulong Call()
+        {
+            return func.Invoke<ulong>();
+        }
+
+        public ulong CallWithSelf()
+        {
+            return func.Invoke<ulong>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_ulong_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_ulong_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_ulong_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(ulong param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(ulong param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_string_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_string_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public string Call()
+        {
+            return func.Invoke<string>();
+        }
+
+        public string CallWithSelf()
+        {
+            return func.Invoke<string>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_string_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_string_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(string param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public DG.Tweening.Core.Surrogates.Vector2Wrapper Call()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.Vector2Wrapper>();
+        }
+
+        public DG.Tweening.Core.Surrogates.Vector2Wrapper CallWithSelf()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.Vector2Wrapper>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(DG.Tweening.Core.Surrogates.Vector2Wrapper param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(DG.Tweening.Core.Surrogates.Vector2Wrapper param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public DG.Tweening.Core.Surrogates.Vector3Wrapper Call()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.Vector3Wrapper>();
+        }
+
+        public DG.Tweening.Core.Surrogates.Vector3Wrapper CallWithSelf()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.Vector3Wrapper>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(DG.Tweening.Core.Surrogates.Vector3Wrapper param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(DG.Tweening.Core.Surrogates.Vector3Wrapper param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public DG.Tweening.Core.Surrogates.Vector4Wrapper Call()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.Vector4Wrapper>();
+        }
+
+        public DG.Tweening.Core.Surrogates.Vector4Wrapper CallWithSelf()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.Vector4Wrapper>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(DG.Tweening.Core.Surrogates.Vector4Wrapper param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(DG.Tweening.Core.Surrogates.Vector4Wrapper param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public DG.Tweening.Core.Surrogates.QuaternionWrapper Call()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.QuaternionWrapper>();
+        }
+
+        public DG.Tweening.Core.Surrogates.QuaternionWrapper CallWithSelf()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.QuaternionWrapper>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(DG.Tweening.Core.Surrogates.QuaternionWrapper param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(DG.Tweening.Core.Surrogates.QuaternionWrapper param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public DG.Tweening.Core.Surrogates.ColorWrapper Call()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.ColorWrapper>();
+        }
+
+        public DG.Tweening.Core.Surrogates.ColorWrapper CallWithSelf()
+        {
+            return func.Invoke<DG.Tweening.Core.Surrogates.ColorWrapper>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(DG.Tweening.Core.Surrogates.ColorWrapper param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(DG.Tweening.Core.Surrogates.ColorWrapper param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.Rect Call()
+        {
+            return func.Invoke<UnityEngine.Rect>();
+        }
+
+        public UnityEngine.Rect CallWithSelf()
+        {
+            return func.Invoke<UnityEngine.Rect>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Rect param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.Rect param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.RectOffset Call()
+        {
+            return func.Invoke<UnityEngine.RectOffset>();
+        }
+
+        public UnityEngine.RectOffset CallWithSelf()
+        {
+            return func.Invoke<UnityEngine.RectOffset>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.RectOffset param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.RectOffset param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.Vector3 Call()
+        {
+            return func.Invoke<UnityEngine.Vector3>();
+        }
+
+        public UnityEngine.Vector3 CallWithSelf()
+        {
+            return func.Invoke<UnityEngine.Vector3>(self);
+        }
+    }
+
+    public class DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Vector3 param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.Vector3 param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_Camera_CameraCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Camera_CameraCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Camera_CameraCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Camera param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.Camera param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_Application_AdvertisingIdentifierCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Application_AdvertisingIdentifierCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Application_AdvertisingIdentifierCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, bool param1, string param2)
+        {
+            func.Call(param0, param1, param2);
+        }
+
+        public void CallWithSelf(string param0, bool param1, string param2)
+        {
+            func.Call(self, param0, param1, param2);
+        }
+    }
+
+    public class UnityEngine_Application_LowMemoryCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Application_LowMemoryCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Application_LowMemoryCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+
+        public void CallWithSelf()
+        {
+            func.Call(self);
+        }
+    }
+
+    public class UnityEngine_Application_LogCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Application_LogCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Application_LogCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, string param1, UnityEngine.LogType param2)
+        {
+            func.Call(param0, param1, param2);
+        }
+
+        public void CallWithSelf(string param0, string param1, UnityEngine.LogType param2)
+        {
+            func.Call(self, param0, param1, param2);
+        }
+    }
+
+    public class System_Action_bool_Event : LuaDelegate
+    {
+        public System_Action_bool_Event(LuaFunction func) : base(func) { }
+        public System_Action_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(bool param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(bool param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Func_bool_Event : LuaDelegate
+    {
+        public System_Func_bool_Event(LuaFunction func) : base(func) { }
+        public System_Func_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public bool Call()
+        {
+            return func.Invoke<bool>();
+        }
+
+        public bool CallWithSelf()
+        {
+            return func.Invoke<bool>(self);
+        }
+    }
+
+    public class UnityEngine_AudioClip_PCMReaderCallback_Event : LuaDelegate
+    {
+        public UnityEngine_AudioClip_PCMReaderCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_AudioClip_PCMReaderCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(float[] param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(float[] param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_AudioClip_PCMSetPositionCallback_Event : LuaDelegate
+    {
+        public UnityEngine_AudioClip_PCMSetPositionCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_AudioClip_PCMSetPositionCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(int param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(int param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_UnityEngine_AsyncOperation_Event : LuaDelegate
+    {
+        public System_Action_UnityEngine_AsyncOperation_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_AsyncOperation_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.AsyncOperation param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.AsyncOperation param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_RectTransform_ReapplyDrivenProperties_Event : LuaDelegate
+    {
+        public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.RectTransform param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.RectTransform param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_UI_InputField_OnValidateInput_Event : LuaDelegate
+    {
+        public UnityEngine_UI_InputField_OnValidateInput_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_UI_InputField_OnValidateInput_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public char Call(string param0, int param1, char param2)
+        {
+            return func.Invoke<char>(param0, param1, param2);
+        }
+
+        public char CallWithSelf(string param0, int param1, char param2)
+        {
+            return func.Invoke<char>(self, param0, param1, param2);
+        }
+    }
+
+    public class UnityEngine_Events_UnityAction_float_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_float_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(float param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(float param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_Events_UnityAction_bool_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_bool_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(bool param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(bool param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_Canvas_WillRenderCanvases_Event : LuaDelegate
+    {
+        public UnityEngine_Canvas_WillRenderCanvases_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Canvas_WillRenderCanvases_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+
+        public void CallWithSelf()
+        {
+            func.Call(self);
+        }
+    }
+
+    public class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.LoadSceneMode param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.LoadSceneMode param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.SceneManagement.Scene param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.SceneManagement.Scene param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.Scene param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(UnityEngine.SceneManagement.Scene param0, UnityEngine.SceneManagement.Scene param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class System_Action_NotiData_Event : LuaDelegate
+    {
+        public System_Action_NotiData_Event(LuaFunction func) : base(func) { }
+        public System_Action_NotiData_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(NotiData param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(NotiData param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_UnityEngine_Objects_Event : LuaDelegate
+    {
+        public System_Action_UnityEngine_Objects_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_Objects_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Object[] param0)
+        {
+            func.Call((object)param0);
+        }
+
+        public void CallWithSelf(UnityEngine.Object[] param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_int_int_Event : LuaDelegate
+    {
+        public System_Action_int_int_Event(LuaFunction func) : base(func) { }
+        public System_Action_int_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(int param0, int param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(int param0, int param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class System_Func_string_UnityEngine_Sprite_Event : LuaDelegate
+    {
+        public System_Func_string_UnityEngine_Sprite_Event(LuaFunction func) : base(func) { }
+        public System_Func_string_UnityEngine_Sprite_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.Sprite Call(string param0)
+        {
+            return func.Invoke<UnityEngine.Sprite>(param0);
+        }
+
+        public UnityEngine.Sprite CallWithSelf(string param0)
+        {
+            return func.Invoke<UnityEngine.Sprite>(self, param0);
+        }
+    }
+
+    public class UnityEngine_Events_UnityAction_string_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_string_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(string param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class LuaFramework_EventTriggerListener_VoidDelegate_Event : LuaDelegate
+    {
+        public LuaFramework_EventTriggerListener_VoidDelegate_Event(LuaFunction func) : base(func) { }
+        public LuaFramework_EventTriggerListener_VoidDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.GameObject param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(UnityEngine.GameObject param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_BluetoothLEHardwareInterface_iBeaconData_Event : LuaDelegate
+    {
+        public System_Action_BluetoothLEHardwareInterface_iBeaconData_Event(LuaFunction func) : base(func) { }
+        public System_Action_BluetoothLEHardwareInterface_iBeaconData_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(BluetoothLEHardwareInterface.iBeaconData param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(BluetoothLEHardwareInterface.iBeaconData param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_string_string_int_bytes_Event : LuaDelegate
+    {
+        public System_Action_string_string_int_bytes_Event(LuaFunction func) : base(func) { }
+        public System_Action_string_string_int_bytes_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, string param1, int param2, byte[] param3)
+        {
+            func.Call(param0, param1, param2, param3);
+        }
+
+        public void CallWithSelf(string param0, string param1, int param2, byte[] param3)
+        {
+            func.Call(self, param0, param1, param2, param3);
+        }
+    }
+
+    public class System_Action_string_string_bytes_Event : LuaDelegate
+    {
+        public System_Action_string_string_bytes_Event(LuaFunction func) : base(func) { }
+        public System_Action_string_string_bytes_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, string param1, byte[] param2)
+        {
+            func.Call(param0, param1, param2);
+        }
+
+        public void CallWithSelf(string param0, string param1, byte[] param2)
+        {
+            func.Call(self, param0, param1, param2);
+        }
+    }
+
+    public class System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2_Event : LuaDelegate
+    {
+        public System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2_Event(LuaFunction func) : base(func) { }
+        public System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(SuperScrollView.LoopListView2 param0, SuperScrollView.LoopListViewItem2 param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(SuperScrollView.LoopListView2 param0, SuperScrollView.LoopListViewItem2 param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2_Event : LuaDelegate
+    {
+        public System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2_Event(LuaFunction func) : base(func) { }
+        public System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public SuperScrollView.LoopListViewItem2 Call(SuperScrollView.LoopListView2 param0, int param1)
+        {
+            return func.Invoke<SuperScrollView.LoopListViewItem2>(param0, param1);
+        }
+
+        public SuperScrollView.LoopListViewItem2 CallWithSelf(SuperScrollView.LoopListView2 param0, int param1)
+        {
+            return func.Invoke<SuperScrollView.LoopListViewItem2>(self, param0, param1);
+        }
+    }
+
+    public class System_Action_SuperScrollView_LoopListViewItem2_object_Event : LuaDelegate
+    {
+        public System_Action_SuperScrollView_LoopListViewItem2_object_Event(LuaFunction func) : base(func) { }
+        public System_Action_SuperScrollView_LoopListViewItem2_object_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(SuperScrollView.LoopListViewItem2 param0, object param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(SuperScrollView.LoopListViewItem2 param0, object param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class DragonBones_ListenerDelegate_DragonBones_EventObject_Event : LuaDelegate
+    {
+        public DragonBones_ListenerDelegate_DragonBones_EventObject_Event(LuaFunction func) : base(func) { }
+        public DragonBones_ListenerDelegate_DragonBones_EventObject_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, DragonBones.EventObject param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(string param0, DragonBones.EventObject param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class System_Action_Dpoch_SocketIO_SocketIOException_Event : LuaDelegate
+    {
+        public System_Action_Dpoch_SocketIO_SocketIOException_Event(LuaFunction func) : base(func) { }
+        public System_Action_Dpoch_SocketIO_SocketIOException_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(Dpoch.SocketIO.SocketIOException param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(Dpoch.SocketIO.SocketIOException param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_Dpoch_SocketIO_SocketIOEvent_Event : LuaDelegate
+    {
+        public System_Action_Dpoch_SocketIO_SocketIOEvent_Event(LuaFunction func) : base(func) { }
+        public System_Action_Dpoch_SocketIO_SocketIOEvent_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(Dpoch.SocketIO.SocketIOEvent param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(Dpoch.SocketIO.SocketIOEvent param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_Newtonsoft_Json_Linq_JArray_Event : LuaDelegate
+    {
+        public System_Action_Newtonsoft_Json_Linq_JArray_Event(LuaFunction func) : base(func) { }
+        public System_Action_Newtonsoft_Json_Linq_JArray_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(Newtonsoft.Json.Linq.JArray param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(Newtonsoft.Json.Linq.JArray param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_ComponentModel_ListChangedEventHandler_Event : LuaDelegate
+    {
+        public System_ComponentModel_ListChangedEventHandler_Event(LuaFunction func) : base(func) { }
+        public System_ComponentModel_ListChangedEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(object param0, System.ComponentModel.ListChangedEventArgs param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(object param0, System.ComponentModel.ListChangedEventArgs param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class System_ComponentModel_AddingNewEventHandler_Event : LuaDelegate
+    {
+        public System_ComponentModel_AddingNewEventHandler_Event(LuaFunction func) : base(func) { }
+        public System_ComponentModel_AddingNewEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(object param0, System.ComponentModel.AddingNewEventArgs param1)
+        {
+            func.Call(param0, param1);
+        }
+
+        public void CallWithSelf(object param0, System.ComponentModel.AddingNewEventArgs param1)
+        {
+            func.Call(self, param0, param1);
+        }
+    }
+
+    public class System_Action_object_Event : LuaDelegate
+    {
+        public System_Action_object_Event(LuaFunction func) : base(func) { }
+        public System_Action_object_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(object param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(object param0)
+        {
+            func.Call(self, param0);
+        }
+    }
+
+    public class System_Action_TMPro_TMP_TextInfo_Event : LuaDelegate
+    {
+        public System_Action_TMPro_TMP_TextInfo_Event(LuaFunction func) : base(func) { }
+        public System_Action_TMPro_TMP_TextInfo_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(TMPro.TMP_TextInfo param0)
+        {
+            func.Call(param0);
+        }
+
+        public void CallWithSelf(TMPro.TMP_TextInfo param0)
+        {
+            func.Call(self, param0);
+        }
     }
 }

@@ -173,7 +173,7 @@ public class Dpoch_SocketIO_SocketIOWrap
 			{
 				Dpoch.SocketIO.SocketIO obj = (Dpoch.SocketIO.SocketIO)ToLua.ToObject(L, 1);
 				string arg0 = ToLua.ToString(L, 2);
-				System.Action<Newtonsoft.Json.Linq.JArray> arg1 = (System.Action<Newtonsoft.Json.Linq.JArray>)ToLua.ToObject(L, 3);
+				System.Action<Newtonsoft.Json.Linq.JArray> arg1 = (System.Action<Newtonsoft.Json.Linq.JArray>)ToLua.CheckDelegate<System.Action<Newtonsoft.Json.Linq.JArray>>(L, 3);
 				System.Object[] arg2 = ToLua.ToParamsObject(L, 4, count - 3);
 				obj.Emit(arg0, arg1, arg2);
 				return 0;

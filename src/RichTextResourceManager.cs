@@ -73,6 +73,11 @@ public class RichTextResourceManager : CSharpSingletion<RichTextResourceManager>
 
     public void LoadSprite(string path, Action<Sprite> callback)
     {
+        var sprite = Resources.Load<Sprite>(path);
+        if (callback != null)
+        {
+            callback(sprite);
+        }
     }
 
     public void LoadSprite(string[] paths, Action<List<Sprite>> callback)

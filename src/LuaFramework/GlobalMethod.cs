@@ -92,6 +92,7 @@ namespace LuaFramework
 
 	public static void RequestStoreReview()
 		{
+		UnityEngine.iOS.Device.RequestStoreReview();
 		}
 	
 	public static string DictionaryToJoinStr(object message)

@@ -1,0 +1,5 @@
+public enum RichTextResourceType
+{
+    Image,
+    ImageFrameAnimation,
+}

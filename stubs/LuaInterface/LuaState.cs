@@ -12,8 +12,15 @@ namespace LuaInterface
 	{
 		// C# functions never raise a Lua error themselves (a longjmp must not cross managed frames):
 		// each returns (true, results...) or (false, message) to a Lua closure that raises it.
+		// print writes to the .NET console, in order with what C# writes there.
 		const string Bootstrap = @"
-local rawget, getmetatable, type, error, tostring = rawget, getmetatable, type, error, tostring
+local rawget, getmetatable, type, error, tostring, select = rawget, getmetatable, type, error, tostring, select
+local write = ...
+function print(...)
+	local t = {...}
+	for i = 1, select('#', ...) do t[i] = tostring(t[i]) end
+	write(table.concat(t, '\t', 1, select('#', ...)))
+end
 local function check(ok, ...)
 	if ok then return ... end
 	error((...), 2)
@@ -56,6 +63,7 @@ return wrap, index, newindex";
 		static readonly List<string> names = new List<string>();
 		static readonly KeraLua.LuaFunction dispatch = Dispatch;
 		static readonly KeraLua.LuaFunction collect = Collect;
+		static readonly KeraLua.LuaFunction write = Write;
 		[ThreadStatic] internal static string pendingError;
 		[ThreadStatic] internal static string currentName;
 
@@ -77,7 +85,8 @@ return wrap, index, newindex";
 			lua.Encoding = Encoding.UTF8;
 			states[lua.Handle] = this;
 			lua.LoadString(Bootstrap, "LuaInterface");
-			lua.PCall(0, 3, 0);
+			lua.PushCFunction(write);
+			lua.PCall(1, 3, 0);
 			newindexRef = lua.Ref(LuaRegistry.Index);
 			indexRef = lua.Ref(LuaRegistry.Index);
 			wrapRef = lua.Ref(LuaRegistry.Index);
@@ -272,6 +281,12 @@ return wrap, index, newindex";
 			lua.PushBoolean(true);
 			lua.Insert(-(count + 1));
 			return count + 1;
+		}
+
+		static int Write(IntPtr L)
+		{
+			Console.Out.WriteLine(GetLua(L).ToString(1, false));
+			return 0;
 		}
 
 		static int Collect(IntPtr L)

@@ -2,6 +2,9 @@
 // running on KeraLua's Lua 5.4 VM: the small shared types.
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("Tests")]
 
 namespace LuaInterface
 {

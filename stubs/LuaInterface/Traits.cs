@@ -49,9 +49,6 @@ namespace LuaInterface
 			{
 				return Create(func);
 			}
-			{
-				return create(null, null, false);
-			}
 			return (T)(object)func.state.GetDelegate(typeof(T), func, self, () => (Delegate)(object)create(func, self, true));
 		}
 	}

@@ -198,7 +198,6 @@ namespace LuaInterface
 			Lua lua = LuaState.GetLua(L);
 			switch (lua.Type(pos))
 			{
-				case LuaType.None:
 				case LuaType.Nil:
 					return !t.IsValueType;
 				case LuaType.Boolean:

@@ -109,6 +109,7 @@ public class RichTextTests
 		finally
 		{
 			Application.dataPath = oldData;
+			Directory.Delete(data, true);
 		}
 	}
 

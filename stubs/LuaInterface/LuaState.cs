@@ -446,9 +446,7 @@ return wrap, index, newindex";
 		/// top; pops the value.</summary>
 		void SetRaw(string key)
 		{
-			lua.PushString(key);
-			lua.Insert(-2);
-			lua.RawSet(-3);
+			SetRawAt(-2, key);
 		}
 
 		/// <summary>Stores the table on top at a dotted global path such as "A.B.C", making the
@@ -474,6 +472,7 @@ return wrap, index, newindex";
 			lua.Pop(1);
 		}
 
+		/// <summary>As SetRaw, for the table at the index given before the value was pushed.</summary>
 		void SetRawAt(int table, string key)
 		{
 			lua.PushString(key);

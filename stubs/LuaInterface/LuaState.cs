@@ -472,7 +472,7 @@ return wrap, index, newindex";
 			lua.Pop(1);
 		}
 
-		/// <summary>As SetRaw, for the table at the index given before the value was pushed.</summary>
+		/// <summary>As SetRaw, for the table at the given index, the value on top.</summary>
 		void SetRawAt(int table, string key)
 		{
 			lua.PushString(key);

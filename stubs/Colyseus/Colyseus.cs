@@ -22,7 +22,6 @@ namespace Colyseus
 	public class RoomAvailable
 	{
 		public string roomId;
-		public string name;
 		public uint clients;
 		public uint maxClients;
 	}
@@ -98,7 +97,7 @@ namespace Colyseus
 		public Task<T[]> GetAvailableRooms<T>(string roomName) where T : RoomAvailable, new()
 		{
 			return Task.FromResult(ServerRoom.rooms.Where(r => r.Name == roomName)
-				.Select(r => new T { roomId = r.Id, name = r.Name, clients = (uint)r.Sessions.Count, maxClients = r.MaxClients }).ToArray());
+				.Select(r => new T { roomId = r.Id, clients = (uint)r.Sessions.Count, maxClients = r.MaxClients }).ToArray());
 		}
 
 		static ServerRoom NewRoom(string roomName)

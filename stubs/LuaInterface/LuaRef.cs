@@ -50,10 +50,7 @@ namespace LuaInterface
 		/// LuaException.</summary>
 		public void Call(params object[] args)
 		{
-			Lua lua = state.lua;
-			int top = lua.GetTop();
-			PCall(lua, args, 0);
-			lua.SetTop(top);
+			PCall(state.lua, args, 0);
 		}
 
 		/// <summary>Calls the function and converts its first result to R.</summary>

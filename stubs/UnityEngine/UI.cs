@@ -8,7 +8,6 @@ namespace UnityEngine
 	public class Mesh : Object
 	{
 		public Vector3[] vertices = new Vector3[0];
-		public int[] triangles = new int[0];
 
 		public int vertexCount
 		{
@@ -119,7 +118,6 @@ namespace UnityEngine.UI
 	public class VertexHelper : System.IDisposable
 	{
 		readonly List<UIVertex> vertices = new List<UIVertex>();
-		readonly List<int> indices = new List<int>();
 
 		public int currentVertCount
 		{
@@ -129,20 +127,16 @@ namespace UnityEngine.UI
 		public void Clear()
 		{
 			vertices.Clear();
-			indices.Clear();
 		}
 
 		public void AddUIVertexQuad(UIVertex[] verts)
 		{
-			int start = vertices.Count;
 			vertices.AddRange(verts);
-			indices.AddRange(new[] { start, start + 1, start + 2, start + 2, start + 3, start });
 		}
 
 		public void FillMesh(Mesh mesh)
 		{
 			mesh.vertices = vertices.ConvertAll(v => v.position).ToArray();
-			mesh.triangles = indices.ToArray();
 		}
 
 		public void Dispose()

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using LuaInterface;
 using UnityEngine;
 using Xunit;
@@ -65,6 +66,14 @@ public class LuaRuntimeTests
 			Assert.IsType<LuaTable>(L["x"]);
 			Assert.IsType<LuaFunction>(L["g"]);
 			Assert.Equal(TalkingDataAccountType.QQ, L["e"]);
+
+			L["list"] = new List<int> { 5 };
+			L["dict"] = new Dictionary<string, int> { ["a"] = 1 };
+			L.DoString(@"assert(e == TalkingDataAccountType.QQ and e ~= TalkingDataAccountType.WEIXIN)
+				list[0] = 7
+				dict.b = 2
+				assert(list.Count == 1 and list[0] == 7 and dict.Count == 2 and dict.a == 1 and dict.b == 2 and dict.missing == nil)");
+			Assert.Contains("System.Int32 expected, got string", Support.LuaError(L, "list[0] = 'x'"));
 		}
 	}
 

@@ -83,6 +83,7 @@ public class SceneComponentTests
 		{
 			BluetoothDeviceScript bluetooth = new GameObject("b").AddComponent<BluetoothDeviceScript>();
 			bluetooth.DidUpdateCharacteristicValueAction["dev1"] = new Dictionary<string, System.Action<string, byte[]>>();
+			bluetooth.DidUpdateNotificationStateForCharacteristicAction["AA:BB"] = new Dictionary<string, System.Action<string>>();
 			L["bluetooth"] = bluetooth;
 			L.DoString(@"log = {}
 				bluetooth.InitializedAction = function() log[#log + 1] = 'init' end
@@ -93,11 +94,14 @@ public class SceneComponentTests
 				bluetooth:OnBluetoothMessage('Error~not powered')
 				bluetooth:OnBluetoothMessage('DiscoveredPeripheral~AA:BB~band')
 				bluetooth:OnBluetoothData('key1')
-				bluetooth:OnPeripheralData('key2', 'CC:DD')");
+				bluetooth:OnPeripheralData('key2', 'CC:DD')
+				assert(bluetooth.DiscoveredDeviceList.Count == 1 and bluetooth.DiscoveredDeviceList[0] == 'AA:BB')
+				bluetooth.DidUpdateNotificationStateForCharacteristicAction['AA:BB']['2A37'] = function(c) log[#log + 1] = 'notify ' .. c end
+				bluetooth:OnBluetoothMessage('DidUpdateNotificationStateForCharacteristic~AA:BB~2A37')");
 			L.DoString("function onValue(uuid, data) log[#log + 1] = uuid .. ' ' .. data end");
 			bluetooth.DidUpdateCharacteristicValueAction["dev1"]["2a37"] = DelegateTraits<System.Action<string, byte[]>>.Create((LuaFunction)L["onValue"]);
 			L.DoString("bluetooth:OnBluetoothData('4869', '2a37', 'dev1')");
-			L.DoString("assert(table.concat(log, ',') == 'init,error not powered,AA:BB band,nil key1,CC:DD key2,2a37 Hi', table.concat(log, ','))");
+			L.DoString("assert(table.concat(log, ',') == 'init,error not powered,AA:BB band,nil key1,CC:DD key2,notify 2A37,2a37 Hi', table.concat(log, ','))");
 			Assert.Equal(new[] { "AA:BB" }, bluetooth.DiscoveredDeviceList);
 			Assert.Contains("invalid arguments to method: BluetoothDeviceScript.OnBluetoothData", Support.LuaError(L, "bluetooth:OnBluetoothData('a', 'b')"));
 		}

@@ -1,6 +1,7 @@
 // Replacement for ToLua's runtime (LuaInterface), written from its callers in this project: the
 // Lua state on KeraLua's Lua 5.4 VM, the registered classes and the C# objects that Lua holds.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -106,6 +107,11 @@ return wrap, index, newindex";
 			// Objects of types with no registration of their own get this one.
 			BeginClass(typeof(object), null, null);
 			EndClass();
+			// Lists and dictionaries of such types answer Count and [key]; lists count from 0.
+			BeginClass(typeof(ICollection), null, null);
+			RegFunction("__index", GetItem);
+			RegFunction("__newindex", SetItem);
+			EndClass();
 			BeginClass(typeof(EventObject), null, "LuaInterface.EventObject");
 			RegFunction("__add", EventObject.op_Add);
 			RegFunction("__sub", EventObject.op_Sub);
@@ -191,7 +197,7 @@ return wrap, index, newindex";
 			PushRef(staticMetaRef);
 			lua.SetMetaTable(-2);
 			metaPointers.Add(lua.ToPointer(-1));
-			if (name != null || t != typeof(object))
+			if (name != null || !t.IsInterface && t != typeof(object))
 			{
 				SetGlobalPath(className);
 			}
@@ -207,6 +213,54 @@ return wrap, index, newindex";
 		public void BeginEnum(Type t)
 		{
 			BeginClass(t, null);
+			RegFunction("__eq", Equal);
+		}
+
+		static int Equal(IntPtr L)
+		{
+			LuaDLL.lua_pushboolean(L, Equals(ToLua.ToObject(L, 1), ToLua.ToObject(L, 2)));
+			return 1;
+		}
+
+		static int GetItem(IntPtr L)
+		{
+			object o = ToLua.ToObject(L, 1);
+			if (GetLua(L).Type(2) == LuaType.String && ToLua.ToString(L, 2) == "Count")
+			{
+				ToLua.Push(L, ((ICollection)o).Count);
+			}
+			else if (o is IDictionary dictionary)
+			{
+				ToLua.Push(L, dictionary[ToLua.CheckValue(L, 2, ItemType(o, 0))]);
+			}
+			else
+			{
+				ToLua.Push(L, ((IList)o)[(int)ToLua.CheckValue(L, 2, typeof(int))]);
+			}
+			return 1;
+		}
+
+		static int SetItem(IntPtr L)
+		{
+			object o = ToLua.ToObject(L, 1);
+			object value = ToLua.CheckValue(L, 3, ItemType(o, 1));
+			if (o is IDictionary dictionary)
+			{
+				dictionary[ToLua.CheckValue(L, 2, ItemType(o, 0))] = value;
+			}
+			else
+			{
+				((IList)o)[(int)ToLua.CheckValue(L, 2, typeof(int))] = value;
+			}
+			return 0;
+		}
+
+		/// <summary>A dictionary's key (0) or item (1) type, or a list's item type.</summary>
+		static Type ItemType(object o, int i)
+		{
+			Type t = o.GetType();
+			Type[] args = t.GetGenericArguments();
+			return t.IsArray ? t.GetElementType() : args.Length == 0 ? typeof(object) : args[Math.Min(i, args.Length - 1)];
 		}
 
 		public void EndEnum()
@@ -374,16 +428,17 @@ return wrap, index, newindex";
 			}
 		}
 
-		int MetatableOf(Type t)
+		int MetatableOf(Type type)
 		{
-			for (; t != null; t = t.BaseType)
+			for (Type t = type; t != typeof(object); t = t.BaseType)
 			{
 				if (metatables.TryGetValue(t, out int r))
 				{
 					return r;
 				}
 			}
-			return metatables[typeof(object)];
+			bool collection = typeof(IList).IsAssignableFrom(type) || typeof(IDictionary).IsAssignableFrom(type);
+			return metatables[collection ? typeof(ICollection) : typeof(object)];
 		}
 
 		/// <summary>The C# object of a userdata made by this state, or null.</summary>

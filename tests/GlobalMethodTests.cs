@@ -71,6 +71,9 @@ public class GlobalMethodTests
 		Assert.Equal(2.5, back["n"]);
 		Assert.Equal(true, back["ok"]);
 		Assert.Null(back["none"]);
+		var dated = Assert.IsType<Dictionary<string, object>>(GlobalMethod.JsonStrToDictionary("{\"at\":\"2024-05-01T10:00:00Z\",\"n\":3}"));
+		Assert.Equal("2024-05-01T10:00:00Z", dated["at"]);
+		Assert.Equal(3L, dated["n"]);
 	}
 
 	[Fact]

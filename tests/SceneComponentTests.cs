@@ -119,17 +119,19 @@ public class SceneComponentTests
 				T.SetLocation(1.5, 2, 'gps') T.SetLogEnabled(true) T.SetAntiCheatingEnabled(false)
 				T.SessionStarted('app', 'channel') T.SessionStoped() T.SetExceptionReportEnabled(true)
 				T.OnRegister('u1', TalkingDataAccountType.QQ, 'Ann') T.OnLogin('u1', TalkingDataAccountType.IntToEnum(3), 'Ann')
-				T.TrackEvent('e') T.TrackEventWithLabel('e', 'l') T.TrackEventWithParameters('e', 'l', params)
+				T.TrackEvent('e') T.TrackEventWithLabel('e', 'l') T.TrackEventWithParameters('e', 'l', params) T.TrackEventWithParameters('level', 'won', nil)
 				T.OnPlaceOrder('o1', order) T.OnOrderPaySucc('o1', 'u1', order) T.OnViewItem('i', 'c', 'n', 9.99)
 				T.OnAddItemToShoppingCart('i', 'c', 'n', 5, 2.5) T.OnViewShoppingCart(cart)
 				T.TrackPageBegin('p') T.TrackPageEnd('p')
 				assert(T.New() ~= nil)"));
-			Assert.Equal(18, logs.Count);
+			Assert.Equal(19, logs.Count);
 			Assert.Equal("Log: TalkingData.SetLocation(1.5, 2, gps)", logs[0]);
 			Assert.Equal("Log: TalkingData.OnRegister(u1, QQ, Ann)", logs[6]);
 			Assert.Equal("Log: TalkingData.OnLogin(u1, QQ, Ann)", logs[7]);
-			Assert.Equal("Log: TalkingData.OnViewItem(i, c, n, 9)", logs[13]);
-			Assert.Equal("Log: TalkingData.OnAddItemToShoppingCart(i, c, n, 5, 2)", logs[14]);
+			Assert.Equal("Log: TalkingData.TrackEventWithParameters(e, l, 1)", logs[10]);
+			Assert.Equal("Log: TalkingData.TrackEventWithParameters(level, won, )", logs[11]);
+			Assert.Equal("Log: TalkingData.OnViewItem(i, c, n, 9)", logs[14]);
+			Assert.Equal("Log: TalkingData.OnAddItemToShoppingCart(i, c, n, 5, 2)", logs[15]);
 			Assert.Contains("TalkingDataAccountType expected, got number", Support.LuaError(L, "TalkingDataPlugin.OnRegister('u1', 3, 'Ann')"));
 		}
 	}

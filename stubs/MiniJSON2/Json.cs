@@ -1,7 +1,8 @@
 // Replacement for MiniJSON2 (a JSON helper no registry serves), handing the work to Newtonsoft.Json:
 // objects come back as Dictionary<string, object>, arrays as List<object>, numbers as long or
-// double.
+// double, strings as strings (no date parsing).
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -18,9 +19,19 @@ namespace MiniJSON2
 		/// <summary>The value of the JSON text, or null where it is not JSON.</summary>
 		public static object Deserialize(string json)
 		{
+			if (json == null)
+			{
+				return null;
+			}
+			JsonTextReader reader = new JsonTextReader(new StringReader(json)) { DateParseHandling = DateParseHandling.None };
 			try
 			{
-				return json == null ? null : ToObject(JToken.Parse(json));
+				JToken token = JToken.Load(reader);
+				// As JToken.Parse: any text after the value but comments is an error.
+				while (reader.Read())
+				{
+				}
+				return ToObject(token);
 			}
 			catch (JsonReaderException)
 			{

@@ -49,7 +49,7 @@ public class TalkingDataPlugin
 	public static void OnLogin(string accountId, TalkingDataAccountType type, string name) { Log("OnLogin", accountId, type, name); }
 	public static void TrackEvent(string eventId) { Log("TrackEvent", eventId); }
 	public static void TrackEventWithLabel(string eventId, string label) { Log("TrackEventWithLabel", eventId, label); }
-	public static void TrackEventWithParameters(string eventId, string label, Dictionary<string, object> parameters) { Log("TrackEventWithParameters", eventId, label, parameters.Count); }
+	public static void TrackEventWithParameters(string eventId, string label, Dictionary<string, object> parameters) { Log("TrackEventWithParameters", eventId, label, parameters?.Count); }
 	public static void OnPlaceOrder(string orderId, TalkingDataOrder order) { Log("OnPlaceOrder", orderId, order); }
 	public static void OnOrderPaySucc(string orderId, string accountId, TalkingDataOrder order) { Log("OnOrderPaySucc", orderId, accountId, order); }
 	public static void OnViewItem(string itemId, string category, string name, int unitPrice) { Log("OnViewItem", itemId, category, name, unitPrice); }

@@ -44,8 +44,9 @@ public class RichText : Text, IPointerClickHandler
                 continue;
             var underlineTag = (RichTextUnderlineTag)tag;
             // Each glyph is a quad of four vertices, top left first and bottom right third.
-            // Zero-width glyphs (tags, line breaks) are skipped; a glyph on another line starts a
-            // new underline.
+            // Zero-width glyphs (tags, line breaks) are skipped; a glyph whose left edge lies left
+            // of the previous glyph's right edge starts a new underline, as a wrapped or broken
+            // line starts again at the left. A line spans its lowest bottom to its highest top.
             Rect line = new Rect();
             bool hasLine = false;
             for (int i = tag.start; i <= tag.end && i * 4 + 3 < verts.Count; i++)
@@ -54,13 +55,16 @@ public class RichText : Text, IPointerClickHandler
                 Vector3 bottomRight = verts[i * 4 + 2].position;
                 if (bottomRight.x <= topLeft.x)
                     continue;
-                if (hasLine && line.yMax != topLeft.y)
+                if (hasLine && topLeft.x < line.xMax)
                 {
                     AddUnderline(line, underlineTag);
                     hasLine = false;
                 }
                 if (!hasLine)
                     line = new Rect(topLeft.x, bottomRight.y, 0, topLeft.y - bottomRight.y);
+                float top = Math.Max(line.yMax, topLeft.y);
+                line.y = Math.Min(line.y, bottomRight.y);
+                line.height = top - line.y;
                 line.width = bottomRight.x - line.x;
                 hasLine = true;
             }
@@ -79,7 +83,7 @@ public class RichText : Text, IPointerClickHandler
         var image = go.GetComponent<Image>();
         image.color = tag.color;
         image.rectTransform.sizeDelta = new Vector2(glyphs.width, tag.height);
-        image.rectTransform.anchoredPosition = new Vector2(glyphs.x + glyphs.width / 2, glyphs.y - tag.height / 2);
+        image.rectTransform.localPosition = new Vector3(glyphs.x + glyphs.width / 2, glyphs.y - tag.height / 2, 0);
         underlines.Add(go);
         clickAreas.Add(new KeyValuePair<Rect, RichTextUnderlineTag>(new Rect(glyphs.x, glyphs.y - tag.height, glyphs.width, glyphs.height + tag.height), tag));
     }

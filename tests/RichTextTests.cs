@@ -42,7 +42,7 @@ public class RichTextTests
 		Image underline = Assert.Single(Underlines(richText));
 		Assert.Equal(new Color(1, 0, 0, 1), underline.color);
 		Assert.Equal(new Vector2(56, 2), underline.rectTransform.sizeDelta);
-		Assert.Equal(new Vector2(20, 35), underline.rectTransform.anchoredPosition);
+		Assert.Equal(new Vector3(20, 35, 0), underline.rectTransform.localPosition);
 		Assert.Equal(new[] { "Warning: buy", "Warning: 7" }, Click(richText, 20, 43));
 		Assert.Empty(Click(richText, 70, 43));
 	}

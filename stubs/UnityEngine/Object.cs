@@ -274,12 +274,6 @@ namespace UnityEngine
 		public Vector2 sizeDelta { get; set; } = new Vector2(100, 100);
 		public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 
-		public Vector2 anchoredPosition
-		{
-			get { return localPosition; }
-			set { localPosition = value; }
-		}
-
 		/// <summary>The rectangle in local space: sizeDelta around the pivot.</summary>
 		public Rect rect
 		{

@@ -92,13 +92,14 @@ public class ImageFrameAnimation : MonoBehaviour
         this.image = GetComponent<Image>();
 
         // A forward run starts on the first sprite and a reverse run on the last. The start frame
-        // is shown at once, before any interval passes.
+        // is shown at once, before any interval passes. An empty list shows nothing.
         if (isForward)
             nowFrame = 0;
         else
             nowFrame = spriteList.Count - 1;
         timer = 0;
-        UpdateSprite();
+        if (spriteList.Count > 0)
+            UpdateSprite();
     }
 
     /// <summary>

@@ -138,6 +138,8 @@ public class RichTextTests
 		Time.deltaTime = 0.05f;
 		anim.Init(sprites);
 		Assert.Equal("0", Step());
+		anim.Init(new Sprite[0], isForward: false);
+		Assert.Equal("0", Step());
 	}
 
 	[Fact]

@@ -92,6 +92,7 @@ namespace LuaFramework
 					return;
 					}
 				}
+			return;
 			}
         // Binding reads the message list now, so message types registered after this point are not
         // subscribed on this room.
@@ -113,6 +114,7 @@ namespace LuaFramework
 					return;
 					}
 				}
+			return;
 			}
         RegisterGameRoomHandlers();
 		}
@@ -132,6 +134,7 @@ namespace LuaFramework
 					return;
 					}
 				}
+			return;
 			}
         RegisterGameRoomHandlers();
 		}
@@ -152,6 +155,7 @@ namespace LuaFramework
 					return;
 					}
 				}
+			return;
 			}
         RegisterGameRoomHandlers();
 		}
@@ -174,6 +178,7 @@ namespace LuaFramework
 					return;
 					}
 				}
+			return;
 			}
 
 		this.game_room = await client.ConsumeSeatReservation<ChessRoomState>(seatReservation);
@@ -187,6 +192,7 @@ namespace LuaFramework
 					return;
 					}
 				}
+			return;
 			}
         RegisterGameRoomHandlers();
 		}

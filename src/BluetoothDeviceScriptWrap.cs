@@ -18,40 +18,40 @@ public class BluetoothDeviceScriptWrap
 		// The third argument is null, so no Lua-side constructor is registered. Scripts can only
 		// work with components that already exist and are handed over from C#.
 		L.BeginClass(typeof(BluetoothDeviceScript), typeof(UnityEngine.MonoBehaviour), null);
-		L.RegFunction("OnBluetoothMessage", new LuaCSFunction(BluetoothDeviceScriptWrap.OnBluetoothMessage));
-		L.RegFunction("OnBluetoothData", new LuaCSFunction(BluetoothDeviceScriptWrap.OnBluetoothData));
-		L.RegFunction("OnPeripheralData", new LuaCSFunction(BluetoothDeviceScriptWrap.OnPeripheralData));
+		L.RegFunction("OnBluetoothMessage", OnBluetoothMessage);
+		L.RegFunction("OnBluetoothData", OnBluetoothData);
+		L.RegFunction("OnPeripheralData", OnPeripheralData);
 		// __eq is mapped to UnityEngine.Object equality rather than reference identity. Under that
 		// rule, a destroyed component compares equal to nil.
-		L.RegFunction("__eq", new LuaCSFunction(BluetoothDeviceScriptWrap.op_Equality));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.RegFunction("__eq", op_Equality);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		// Each RegVar pairs a getter with a setter, so assignment from Lua replaces the whole
 		// field value. It does not add to it.
-		L.RegVar("DiscoveredDeviceList", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DiscoveredDeviceList), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DiscoveredDeviceList));
-		L.RegVar("InitializedAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_InitializedAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_InitializedAction));
-		L.RegVar("DeinitializedAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DeinitializedAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DeinitializedAction));
-		L.RegVar("ErrorAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_ErrorAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_ErrorAction));
-		L.RegVar("ServiceAddedAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_ServiceAddedAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_ServiceAddedAction));
-		L.RegVar("StartedAdvertisingAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_StartedAdvertisingAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_StartedAdvertisingAction));
-		L.RegVar("StoppedAdvertisingAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_StoppedAdvertisingAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_StoppedAdvertisingAction));
-		L.RegVar("DiscoveredPeripheralAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DiscoveredPeripheralAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DiscoveredPeripheralAction));
-		L.RegVar("DiscoveredPeripheralWithAdvertisingInfoAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DiscoveredPeripheralWithAdvertisingInfoAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DiscoveredPeripheralWithAdvertisingInfoAction));
-		L.RegVar("DiscoveredBeaconAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DiscoveredBeaconAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DiscoveredBeaconAction));
-		L.RegVar("RetrievedConnectedPeripheralAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_RetrievedConnectedPeripheralAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_RetrievedConnectedPeripheralAction));
-		L.RegVar("PeripheralReceivedWriteDataAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_PeripheralReceivedWriteDataAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_PeripheralReceivedWriteDataAction));
-		L.RegVar("ConnectedPeripheralAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_ConnectedPeripheralAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_ConnectedPeripheralAction));
-		L.RegVar("ConnectedDisconnectPeripheralAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_ConnectedDisconnectPeripheralAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_ConnectedDisconnectPeripheralAction));
-		L.RegVar("DisconnectedPeripheralAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DisconnectedPeripheralAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DisconnectedPeripheralAction));
-		L.RegVar("DiscoveredServiceAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DiscoveredServiceAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DiscoveredServiceAction));
-		L.RegVar("DiscoveredCharacteristicAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DiscoveredCharacteristicAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DiscoveredCharacteristicAction));
-		L.RegVar("DidWriteCharacteristicAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DidWriteCharacteristicAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DidWriteCharacteristicAction));
+		L.RegVar("DiscoveredDeviceList", get_DiscoveredDeviceList, set_DiscoveredDeviceList);
+		L.RegVar("InitializedAction", get_InitializedAction, set_InitializedAction);
+		L.RegVar("DeinitializedAction", get_DeinitializedAction, set_DeinitializedAction);
+		L.RegVar("ErrorAction", get_ErrorAction, set_ErrorAction);
+		L.RegVar("ServiceAddedAction", get_ServiceAddedAction, set_ServiceAddedAction);
+		L.RegVar("StartedAdvertisingAction", get_StartedAdvertisingAction, set_StartedAdvertisingAction);
+		L.RegVar("StoppedAdvertisingAction", get_StoppedAdvertisingAction, set_StoppedAdvertisingAction);
+		L.RegVar("DiscoveredPeripheralAction", get_DiscoveredPeripheralAction, set_DiscoveredPeripheralAction);
+		L.RegVar("DiscoveredPeripheralWithAdvertisingInfoAction", get_DiscoveredPeripheralWithAdvertisingInfoAction, set_DiscoveredPeripheralWithAdvertisingInfoAction);
+		L.RegVar("DiscoveredBeaconAction", get_DiscoveredBeaconAction, set_DiscoveredBeaconAction);
+		L.RegVar("RetrievedConnectedPeripheralAction", get_RetrievedConnectedPeripheralAction, set_RetrievedConnectedPeripheralAction);
+		L.RegVar("PeripheralReceivedWriteDataAction", get_PeripheralReceivedWriteDataAction, set_PeripheralReceivedWriteDataAction);
+		L.RegVar("ConnectedPeripheralAction", get_ConnectedPeripheralAction, set_ConnectedPeripheralAction);
+		L.RegVar("ConnectedDisconnectPeripheralAction", get_ConnectedDisconnectPeripheralAction, set_ConnectedDisconnectPeripheralAction);
+		L.RegVar("DisconnectedPeripheralAction", get_DisconnectedPeripheralAction, set_DisconnectedPeripheralAction);
+		L.RegVar("DiscoveredServiceAction", get_DiscoveredServiceAction, set_DiscoveredServiceAction);
+		L.RegVar("DiscoveredCharacteristicAction", get_DiscoveredCharacteristicAction, set_DiscoveredCharacteristicAction);
+		L.RegVar("DidWriteCharacteristicAction", get_DidWriteCharacteristicAction, set_DidWriteCharacteristicAction);
 		// These four tables are nested dictionaries of callbacks rather than single delegates.
 		// Scripts reach into them through the pushed dictionary object, and changes made that way
 		// land on the same instance the component holds.
-		L.RegVar("DidUpdateNotificationStateForCharacteristicAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DidUpdateNotificationStateForCharacteristicAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DidUpdateNotificationStateForCharacteristicAction));
-		L.RegVar("DidUpdateNotificationStateForCharacteristicWithDeviceAddressAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DidUpdateNotificationStateForCharacteristicWithDeviceAddressAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DidUpdateNotificationStateForCharacteristicWithDeviceAddressAction));
-		L.RegVar("DidUpdateCharacteristicValueAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DidUpdateCharacteristicValueAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DidUpdateCharacteristicValueAction));
-		L.RegVar("DidUpdateCharacteristicValueWithDeviceAddressAction", new LuaCSFunction(BluetoothDeviceScriptWrap.get_DidUpdateCharacteristicValueWithDeviceAddressAction), new LuaCSFunction(BluetoothDeviceScriptWrap.set_DidUpdateCharacteristicValueWithDeviceAddressAction));
+		L.RegVar("DidUpdateNotificationStateForCharacteristicAction", get_DidUpdateNotificationStateForCharacteristicAction, set_DidUpdateNotificationStateForCharacteristicAction);
+		L.RegVar("DidUpdateNotificationStateForCharacteristicWithDeviceAddressAction", get_DidUpdateNotificationStateForCharacteristicWithDeviceAddressAction, set_DidUpdateNotificationStateForCharacteristicWithDeviceAddressAction);
+		L.RegVar("DidUpdateCharacteristicValueAction", get_DidUpdateCharacteristicValueAction, set_DidUpdateCharacteristicValueAction);
+		L.RegVar("DidUpdateCharacteristicValueWithDeviceAddressAction", get_DidUpdateCharacteristicValueWithDeviceAddressAction, set_DidUpdateCharacteristicValueWithDeviceAddressAction);
 		L.EndClass();
 	}
 
@@ -87,23 +87,23 @@ public class BluetoothDeviceScriptWrap
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// The count includes self, which is why 2 and 4 map to the one-string and three-string
 			// C# overloads.
-			if (num == 2)
+			if (count == 2)
 			{
 				BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)ToLua.CheckObject<BluetoothDeviceScript>(L, 1);
 				string key = ToLua.CheckString(L, 2);
 				bluetoothDeviceScript.OnBluetoothData(key);
 				result = 0;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				BluetoothDeviceScript bluetoothDeviceScript2 = (BluetoothDeviceScript)ToLua.CheckObject<BluetoothDeviceScript>(L, 1);
+				BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)ToLua.CheckObject<BluetoothDeviceScript>(L, 1);
 				string hexvalue = ToLua.CheckString(L, 2);
 				string hexuuid = ToLua.CheckString(L, 3);
 				string peripheralId = ToLua.CheckString(L, 4);
-				bluetoothDeviceScript2.OnBluetoothData(hexvalue, hexuuid, peripheralId);
+				bluetoothDeviceScript.OnBluetoothData(hexvalue, hexuuid, peripheralId);
 				result = 0;
 			}
 			else
@@ -583,7 +583,7 @@ public class BluetoothDeviceScriptWrap
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
 			// CheckDelegate turns a Lua function into an Action bound to it. The new delegate
 			// replaces any earlier handler instead of combining with it.
-			Action initializedAction = (Action)ToLua.CheckDelegate<Action>(L, 2);
+			Action initializedAction = ToLua.CheckDelegate<Action>(L, 2);
 			bluetoothDeviceScript.InitializedAction = initializedAction;
 			return 0;
 		}
@@ -601,7 +601,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action deinitializedAction = (Action)ToLua.CheckDelegate<Action>(L, 2);
+			Action deinitializedAction = ToLua.CheckDelegate<Action>(L, 2);
 			bluetoothDeviceScript.DeinitializedAction = deinitializedAction;
 			return 0;
 		}
@@ -621,7 +621,7 @@ public class BluetoothDeviceScriptWrap
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
 			// The Lua function assigned here receives the error text as its single string
 			// argument.
-			Action<string> errorAction = (Action<string>)ToLua.CheckDelegate<Action<string>>(L, 2);
+			Action<string> errorAction = ToLua.CheckDelegate<Action<string>>(L, 2);
 			bluetoothDeviceScript.ErrorAction = errorAction;
 			return 0;
 		}
@@ -639,7 +639,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string> serviceAddedAction = (Action<string>)ToLua.CheckDelegate<Action<string>>(L, 2);
+			Action<string> serviceAddedAction = ToLua.CheckDelegate<Action<string>>(L, 2);
 			bluetoothDeviceScript.ServiceAddedAction = serviceAddedAction;
 			return 0;
 		}
@@ -657,7 +657,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action startedAdvertisingAction = (Action)ToLua.CheckDelegate<Action>(L, 2);
+			Action startedAdvertisingAction = ToLua.CheckDelegate<Action>(L, 2);
 			bluetoothDeviceScript.StartedAdvertisingAction = startedAdvertisingAction;
 			return 0;
 		}
@@ -675,7 +675,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action stoppedAdvertisingAction = (Action)ToLua.CheckDelegate<Action>(L, 2);
+			Action stoppedAdvertisingAction = ToLua.CheckDelegate<Action>(L, 2);
 			bluetoothDeviceScript.StoppedAdvertisingAction = stoppedAdvertisingAction;
 			return 0;
 		}
@@ -693,7 +693,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string, string> discoveredPeripheralAction = (Action<string, string>)ToLua.CheckDelegate<Action<string, string>>(L, 2);
+			Action<string, string> discoveredPeripheralAction = ToLua.CheckDelegate<Action<string, string>>(L, 2);
 			bluetoothDeviceScript.DiscoveredPeripheralAction = discoveredPeripheralAction;
 			return 0;
 		}
@@ -713,7 +713,7 @@ public class BluetoothDeviceScriptWrap
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
 			// The Lua function must accept four parameters matching the delegate. Extra parameters
 			// arrive as nil, and missing ones are dropped.
-			Action<string, string, int, byte[]> discoveredPeripheralWithAdvertisingInfoAction = (Action<string, string, int, byte[]>)ToLua.CheckDelegate<Action<string, string, int, byte[]>>(L, 2);
+			Action<string, string, int, byte[]> discoveredPeripheralWithAdvertisingInfoAction = ToLua.CheckDelegate<Action<string, string, int, byte[]>>(L, 2);
 			bluetoothDeviceScript.DiscoveredPeripheralWithAdvertisingInfoAction = discoveredPeripheralWithAdvertisingInfoAction;
 			return 0;
 		}
@@ -731,7 +731,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<BluetoothLEHardwareInterface.iBeaconData> discoveredBeaconAction = (Action<BluetoothLEHardwareInterface.iBeaconData>)ToLua.CheckDelegate<Action<BluetoothLEHardwareInterface.iBeaconData>>(L, 2);
+			Action<BluetoothLEHardwareInterface.iBeaconData> discoveredBeaconAction = ToLua.CheckDelegate<Action<BluetoothLEHardwareInterface.iBeaconData>>(L, 2);
 			bluetoothDeviceScript.DiscoveredBeaconAction = discoveredBeaconAction;
 			return 0;
 		}
@@ -749,7 +749,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string, string> retrievedConnectedPeripheralAction = (Action<string, string>)ToLua.CheckDelegate<Action<string, string>>(L, 2);
+			Action<string, string> retrievedConnectedPeripheralAction = ToLua.CheckDelegate<Action<string, string>>(L, 2);
 			bluetoothDeviceScript.RetrievedConnectedPeripheralAction = retrievedConnectedPeripheralAction;
 			return 0;
 		}
@@ -767,7 +767,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string, byte[]> peripheralReceivedWriteDataAction = (Action<string, byte[]>)ToLua.CheckDelegate<Action<string, byte[]>>(L, 2);
+			Action<string, byte[]> peripheralReceivedWriteDataAction = ToLua.CheckDelegate<Action<string, byte[]>>(L, 2);
 			bluetoothDeviceScript.PeripheralReceivedWriteDataAction = peripheralReceivedWriteDataAction;
 			return 0;
 		}
@@ -785,7 +785,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string> connectedPeripheralAction = (Action<string>)ToLua.CheckDelegate<Action<string>>(L, 2);
+			Action<string> connectedPeripheralAction = ToLua.CheckDelegate<Action<string>>(L, 2);
 			bluetoothDeviceScript.ConnectedPeripheralAction = connectedPeripheralAction;
 			return 0;
 		}
@@ -803,7 +803,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string> connectedDisconnectPeripheralAction = (Action<string>)ToLua.CheckDelegate<Action<string>>(L, 2);
+			Action<string> connectedDisconnectPeripheralAction = ToLua.CheckDelegate<Action<string>>(L, 2);
 			bluetoothDeviceScript.ConnectedDisconnectPeripheralAction = connectedDisconnectPeripheralAction;
 			return 0;
 		}
@@ -821,7 +821,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string> disconnectedPeripheralAction = (Action<string>)ToLua.CheckDelegate<Action<string>>(L, 2);
+			Action<string> disconnectedPeripheralAction = ToLua.CheckDelegate<Action<string>>(L, 2);
 			bluetoothDeviceScript.DisconnectedPeripheralAction = disconnectedPeripheralAction;
 			return 0;
 		}
@@ -839,7 +839,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string, string> discoveredServiceAction = (Action<string, string>)ToLua.CheckDelegate<Action<string, string>>(L, 2);
+			Action<string, string> discoveredServiceAction = ToLua.CheckDelegate<Action<string, string>>(L, 2);
 			bluetoothDeviceScript.DiscoveredServiceAction = discoveredServiceAction;
 			return 0;
 		}
@@ -857,7 +857,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string, string, string> discoveredCharacteristicAction = (Action<string, string, string>)ToLua.CheckDelegate<Action<string, string, string>>(L, 2);
+			Action<string, string, string> discoveredCharacteristicAction = ToLua.CheckDelegate<Action<string, string, string>>(L, 2);
 			bluetoothDeviceScript.DiscoveredCharacteristicAction = discoveredCharacteristicAction;
 			return 0;
 		}
@@ -875,7 +875,7 @@ public class BluetoothDeviceScriptWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			BluetoothDeviceScript bluetoothDeviceScript = (BluetoothDeviceScript)obj;
-			Action<string> didWriteCharacteristicAction = (Action<string>)ToLua.CheckDelegate<Action<string>>(L, 2);
+			Action<string> didWriteCharacteristicAction = ToLua.CheckDelegate<Action<string>>(L, 2);
 			bluetoothDeviceScript.DidWriteCharacteristicAction = didWriteCharacteristicAction;
 			return 0;
 		}

@@ -8,20 +8,20 @@ public class Dpoch_SocketIO_SocketIOWrap
 		// Registers the wrapper under the managed type with Object as base, so Lua sees the
 		// members below as methods and properties of the SocketIO instance.
 		L.BeginClass(typeof(Dpoch.SocketIO.SocketIO), typeof(System.Object));
-		L.RegFunction("Connect", new LuaCSFunction(Connect));
-		L.RegFunction("Close", new LuaCSFunction(Close));
-		L.RegFunction("On", new LuaCSFunction(On));
-		L.RegFunction("Off", new LuaCSFunction(Off));
-		L.RegFunction("OffAll", new LuaCSFunction(OffAll));
-		L.RegFunction("Emit", new LuaCSFunction(Emit));
-		L.RegFunction("New", new LuaCSFunction(_CreateDpoch_SocketIO_SocketIO));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.RegFunction("Connect", Connect);
+		L.RegFunction("Close", Close);
+		L.RegFunction("On", On);
+		L.RegFunction("Off", Off);
+		L.RegFunction("OffAll", OffAll);
+		L.RegFunction("Emit", Emit);
+		L.RegFunction("New", _CreateDpoch_SocketIO_SocketIO);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		// Read-only: no setter is registered, so assigning IsAlive from Lua fails.
-		L.RegVar("IsAlive", new LuaCSFunction(get_IsAlive), null);
-		L.RegVar("OnOpen", new LuaCSFunction(get_OnOpen), new LuaCSFunction(set_OnOpen));
-		L.RegVar("OnConnectFailed", new LuaCSFunction(get_OnConnectFailed), new LuaCSFunction(set_OnConnectFailed));
-		L.RegVar("OnClose", new LuaCSFunction(get_OnClose), new LuaCSFunction(set_OnClose));
-		L.RegVar("OnError", new LuaCSFunction(get_OnError), new LuaCSFunction(set_OnError));
+		L.RegVar("IsAlive", get_IsAlive, null);
+		L.RegVar("OnOpen", get_OnOpen, set_OnOpen);
+		L.RegVar("OnConnectFailed", get_OnConnectFailed, set_OnConnectFailed);
+		L.RegVar("OnClose", get_OnClose, set_OnClose);
+		L.RegVar("OnError", get_OnError, set_OnError);
 		L.EndClass();
 	}
 
@@ -115,7 +115,7 @@ public class Dpoch_SocketIO_SocketIOWrap
 			string arg0 = ToLua.CheckString(L, 2);
 			// The Lua function is wrapped in a delegate; passing the same Lua function later to
 			// Off is what allows removal.
-			System.Action<Dpoch.SocketIO.SocketIOEvent> arg1 = (System.Action<Dpoch.SocketIO.SocketIOEvent>)ToLua.CheckDelegate<System.Action<Dpoch.SocketIO.SocketIOEvent>>(L, 3);
+			System.Action<Dpoch.SocketIO.SocketIOEvent> arg1 = ToLua.CheckDelegate<System.Action<Dpoch.SocketIO.SocketIOEvent>>(L, 3);
 			obj.On(arg0, arg1);
 			return 0;
 		}
@@ -133,7 +133,7 @@ public class Dpoch_SocketIO_SocketIOWrap
 			ToLua.CheckArgsCount(L, 3);
 			Dpoch.SocketIO.SocketIO obj = (Dpoch.SocketIO.SocketIO)ToLua.CheckObject<Dpoch.SocketIO.SocketIO>(L, 1);
 			string arg0 = ToLua.CheckString(L, 2);
-			System.Action<Dpoch.SocketIO.SocketIOEvent> arg1 = (System.Action<Dpoch.SocketIO.SocketIOEvent>)ToLua.CheckDelegate<System.Action<Dpoch.SocketIO.SocketIOEvent>>(L, 3);
+			System.Action<Dpoch.SocketIO.SocketIOEvent> arg1 = ToLua.CheckDelegate<System.Action<Dpoch.SocketIO.SocketIOEvent>>(L, 3);
 			obj.Off(arg0, arg1);
 			return 0;
 		}
@@ -173,7 +173,7 @@ public class Dpoch_SocketIO_SocketIOWrap
 			{
 				Dpoch.SocketIO.SocketIO obj = (Dpoch.SocketIO.SocketIO)ToLua.ToObject(L, 1);
 				string arg0 = ToLua.ToString(L, 2);
-				System.Action<Newtonsoft.Json.Linq.JArray> arg1 = (System.Action<Newtonsoft.Json.Linq.JArray>)ToLua.CheckDelegate<System.Action<Newtonsoft.Json.Linq.JArray>>(L, 3);
+				System.Action<Newtonsoft.Json.Linq.JArray> arg1 = ToLua.CheckDelegate<System.Action<Newtonsoft.Json.Linq.JArray>>(L, 3);
 				System.Object[] arg2 = ToLua.ToParamsObject(L, 4, count - 3);
 				obj.Emit(arg0, arg1, arg2);
 				return 0;

@@ -14,29 +14,29 @@ public class TalkingDataAccountTypeWrap
 		L.BeginEnum(typeof(TalkingDataAccountType));
 		// Each constant gets a getter and a null setter, so Lua can read the value but not assign
 		// to it.
-		L.RegVar("ANONYMOUS", new LuaCSFunction(get_ANONYMOUS), null);
-		L.RegVar("REGISTERED", new LuaCSFunction(get_REGISTERED), null);
-		L.RegVar("SINA_WEIBO", new LuaCSFunction(get_SINA_WEIBO), null);
-		L.RegVar("QQ", new LuaCSFunction(get_QQ), null);
-		L.RegVar("QQ_WEIBO", new LuaCSFunction(get_QQ_WEIBO), null);
-		L.RegVar("ND91", new LuaCSFunction(get_ND91), null);
-		L.RegVar("WEIXIN", new LuaCSFunction(get_WEIXIN), null);
-		L.RegVar("TYPE1", new LuaCSFunction(get_TYPE1), null);
-		L.RegVar("TYPE2", new LuaCSFunction(get_TYPE2), null);
-		L.RegVar("TYPE3", new LuaCSFunction(get_TYPE3), null);
-		L.RegVar("TYPE4", new LuaCSFunction(get_TYPE4), null);
-		L.RegVar("TYPE5", new LuaCSFunction(get_TYPE5), null);
-		L.RegVar("TYPE6", new LuaCSFunction(get_TYPE6), null);
-		L.RegVar("TYPE7", new LuaCSFunction(get_TYPE7), null);
-		L.RegVar("TYPE8", new LuaCSFunction(get_TYPE8), null);
-		L.RegVar("TYPE9", new LuaCSFunction(get_TYPE9), null);
-		L.RegVar("TYPE10", new LuaCSFunction(get_TYPE10), null);
-		L.RegFunction("IntToEnum", new LuaCSFunction(TalkingDataAccountTypeWrap.IntToEnum));
+		L.RegVar("ANONYMOUS", get_ANONYMOUS, null);
+		L.RegVar("REGISTERED", get_REGISTERED, null);
+		L.RegVar("SINA_WEIBO", get_SINA_WEIBO, null);
+		L.RegVar("QQ", get_QQ, null);
+		L.RegVar("QQ_WEIBO", get_QQ_WEIBO, null);
+		L.RegVar("ND91", get_ND91, null);
+		L.RegVar("WEIXIN", get_WEIXIN, null);
+		L.RegVar("TYPE1", get_TYPE1, null);
+		L.RegVar("TYPE2", get_TYPE2, null);
+		L.RegVar("TYPE3", get_TYPE3, null);
+		L.RegVar("TYPE4", get_TYPE4, null);
+		L.RegVar("TYPE5", get_TYPE5, null);
+		L.RegVar("TYPE6", get_TYPE6, null);
+		L.RegVar("TYPE7", get_TYPE7, null);
+		L.RegVar("TYPE8", get_TYPE8, null);
+		L.RegVar("TYPE9", get_TYPE9, null);
+		L.RegVar("TYPE10", get_TYPE10, null);
+		L.RegFunction("IntToEnum", IntToEnum);
 		L.EndEnum();
 		// These hooks are set after EndEnum and are used by generic ToLua code that checks or
 		// pushes this enum without going through the table.
-		TypeTraits<TalkingDataAccountType>.Check = new Func<IntPtr, int, bool>(TalkingDataAccountTypeWrap.CheckType);
-		StackTraits<TalkingDataAccountType>.Push = new Action<IntPtr, TalkingDataAccountType>(TalkingDataAccountTypeWrap.Push);
+		TypeTraits<TalkingDataAccountType>.Check = CheckType;
+		StackTraits<TalkingDataAccountType>.Push = Push;
 	}
 
 	/// <summary>

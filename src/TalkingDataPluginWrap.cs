@@ -14,27 +14,27 @@ public class TalkingDataPluginWrap
 		// Registered with object as its base type, so Lua sees a plain class with static functions
 		// and a New constructor.
 		L.BeginClass(typeof(TalkingDataPlugin), typeof(object), null);
-		L.RegFunction("SetLocation", new LuaCSFunction(TalkingDataPluginWrap.SetLocation));
-		L.RegFunction("SetLogEnabled", new LuaCSFunction(TalkingDataPluginWrap.SetLogEnabled));
-		L.RegFunction("SetAntiCheatingEnabled", new LuaCSFunction(TalkingDataPluginWrap.SetAntiCheatingEnabled));
-		L.RegFunction("SessionStarted", new LuaCSFunction(TalkingDataPluginWrap.SessionStarted));
-		L.RegFunction("SessionStoped", new LuaCSFunction(TalkingDataPluginWrap.SessionStoped));
-		L.RegFunction("SetExceptionReportEnabled", new LuaCSFunction(TalkingDataPluginWrap.SetExceptionReportEnabled));
-		L.RegFunction("OnRegister", new LuaCSFunction(TalkingDataPluginWrap.OnRegister));
-		L.RegFunction("OnLogin", new LuaCSFunction(TalkingDataPluginWrap.OnLogin));
-		L.RegFunction("TrackEvent", new LuaCSFunction(TalkingDataPluginWrap.TrackEvent));
-		L.RegFunction("TrackEventWithLabel", new LuaCSFunction(TalkingDataPluginWrap.TrackEventWithLabel));
-		L.RegFunction("TrackEventWithParameters", new LuaCSFunction(TalkingDataPluginWrap.TrackEventWithParameters));
-		L.RegFunction("OnPlaceOrder", new LuaCSFunction(TalkingDataPluginWrap.OnPlaceOrder));
-		L.RegFunction("OnOrderPaySucc", new LuaCSFunction(TalkingDataPluginWrap.OnOrderPaySucc));
-		L.RegFunction("OnViewItem", new LuaCSFunction(TalkingDataPluginWrap.OnViewItem));
-		L.RegFunction("OnAddItemToShoppingCart", new LuaCSFunction(TalkingDataPluginWrap.OnAddItemToShoppingCart));
-		L.RegFunction("OnViewShoppingCart", new LuaCSFunction(TalkingDataPluginWrap.OnViewShoppingCart));
-		L.RegFunction("TrackPageBegin", new LuaCSFunction(TalkingDataPluginWrap.TrackPageBegin));
-		L.RegFunction("TrackPageEnd", new LuaCSFunction(TalkingDataPluginWrap.TrackPageEnd));
+		L.RegFunction("SetLocation", SetLocation);
+		L.RegFunction("SetLogEnabled", SetLogEnabled);
+		L.RegFunction("SetAntiCheatingEnabled", SetAntiCheatingEnabled);
+		L.RegFunction("SessionStarted", SessionStarted);
+		L.RegFunction("SessionStoped", SessionStoped);
+		L.RegFunction("SetExceptionReportEnabled", SetExceptionReportEnabled);
+		L.RegFunction("OnRegister", OnRegister);
+		L.RegFunction("OnLogin", OnLogin);
+		L.RegFunction("TrackEvent", TrackEvent);
+		L.RegFunction("TrackEventWithLabel", TrackEventWithLabel);
+		L.RegFunction("TrackEventWithParameters", TrackEventWithParameters);
+		L.RegFunction("OnPlaceOrder", OnPlaceOrder);
+		L.RegFunction("OnOrderPaySucc", OnOrderPaySucc);
+		L.RegFunction("OnViewItem", OnViewItem);
+		L.RegFunction("OnAddItemToShoppingCart", OnAddItemToShoppingCart);
+		L.RegFunction("OnViewShoppingCart", OnViewShoppingCart);
+		L.RegFunction("TrackPageBegin", TrackPageBegin);
+		L.RegFunction("TrackPageEnd", TrackPageEnd);
 		// Lua calls New with no arguments.
-		L.RegFunction("New", new LuaCSFunction(TalkingDataPluginWrap._CreateTalkingDataPlugin));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.RegFunction("New", _CreateTalkingDataPlugin);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
 	}
 
@@ -44,10 +44,10 @@ public class TalkingDataPluginWrap
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Only the zero-argument form is accepted; passing anything raises a Lua error instead
 			// of silently ignoring the extra values.
-			if (num == 0)
+			if (count == 0)
 			{
 				TalkingDataPlugin obj = new TalkingDataPlugin();
 				ToLua.PushObject(L, obj);
@@ -74,10 +74,10 @@ public class TalkingDataPluginWrap
 			// Three arguments in this order: two numbers, then a provider string. A missing or
 			// extra argument raises a Lua error before the plugin is called.
 			ToLua.CheckArgsCount(L, 3);
-			double l = (double)LuaDLL.luaL_checknumber(L, 1);
-			double num = (double)LuaDLL.luaL_checknumber(L, 2);
+			double latitude = LuaDLL.luaL_checknumber(L, 1);
+			double longitude = LuaDLL.luaL_checknumber(L, 2);
 			string provider = ToLua.CheckString(L, 3);
-			TalkingDataPlugin.SetLocation(l, num, provider);
+			TalkingDataPlugin.SetLocation(latitude, longitude, provider);
 			// Returning 0 tells Lua the call produced no results; the same holds for every wrapper
 			// here that forwards without a return value.
 			result = 0;

@@ -13,16 +13,16 @@ public class UniWebViewControllerWrap
 		// Registered with MonoBehaviour as its base type, so Lua can use inherited Unity members
 		// through the base class bindings.
 		L.BeginClass(typeof(UniWebViewController), typeof(MonoBehaviour), null);
-		L.RegFunction("OnLoaded", new LuaCSFunction(UniWebViewControllerWrap.OnLoaded));
-		L.RegFunction("OnReLoaded", new LuaCSFunction(UniWebViewControllerWrap.OnReLoaded));
-		L.RegFunction("OnClose", new LuaCSFunction(UniWebViewControllerWrap.OnClose));
-		L.RegFunction("IsWebViewOpen", new LuaCSFunction(UniWebViewControllerWrap.IsWebViewOpen));
-		L.RegFunction("SetWebViewOpen", new LuaCSFunction(UniWebViewControllerWrap.SetWebViewOpen));
-		L.RegFunction("__eq", new LuaCSFunction(UniWebViewControllerWrap.op_Equality));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
-		L.RegVar("viewImage", new LuaCSFunction(UniWebViewControllerWrap.get_viewImage), new LuaCSFunction(UniWebViewControllerWrap.set_viewImage));
-		L.RegVar("url", new LuaCSFunction(UniWebViewControllerWrap.get_url), new LuaCSFunction(UniWebViewControllerWrap.set_url));
-		L.RegVar("GetUniWebView", new LuaCSFunction(UniWebViewControllerWrap.get_GetUniWebView), null);
+		L.RegFunction("OnLoaded", OnLoaded);
+		L.RegFunction("OnReLoaded", OnReLoaded);
+		L.RegFunction("OnClose", OnClose);
+		L.RegFunction("IsWebViewOpen", IsWebViewOpen);
+		L.RegFunction("SetWebViewOpen", SetWebViewOpen);
+		L.RegFunction("__eq", op_Equality);
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.RegVar("viewImage", get_viewImage, set_viewImage);
+		L.RegVar("url", get_url, set_url);
+		L.RegVar("GetUniWebView", get_GetUniWebView, null);
 		L.EndClass();
 	}
 

@@ -34,13 +34,13 @@ public class RichTextTest : Text
 
         Rect rect = rectTransform.rect;
         Vector2 textAnchorPivot = GetTextAnchorPivot(fontData.alignment);
-        Vector2 zero = Vector2.zero;
-        zero.x = Mathf.Lerp(rect.xMin, rect.xMax, textAnchorPivot.x);
-        zero.y = Mathf.Lerp(rect.yMin, rect.yMax, textAnchorPivot.y);
+        Vector2 refPoint = Vector2.zero;
+        refPoint.x = Mathf.Lerp(rect.xMin, rect.xMax, textAnchorPivot.x);
+        refPoint.y = Mathf.Lerp(rect.yMin, rect.yMax, textAnchorPivot.y);
 
         // The offset that moves the alignment pivot onto a whole pixel. It is applied only when it
         // is not zero.
-        Vector2 roundingOffset = PixelAdjustPoint(zero) - zero;
+        Vector2 roundingOffset = PixelAdjustPoint(refPoint) - refPoint;
         IList<UIVertex> verts = cachedTextGenerator.verts;
         float unitsPerPixel = 1 / pixelsPerUnit;
         int vertCount = verts.Count;

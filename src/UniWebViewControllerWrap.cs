@@ -91,8 +91,8 @@ public class UniWebViewControllerWrap
 			// Returns exactly one boolean to Lua.
 			ToLua.CheckArgsCount(L, 1);
 			UniWebViewController uniWebViewController = (UniWebViewController)ToLua.CheckObject<UniWebViewController>(L, 1);
-			bool flag = uniWebViewController.IsWebViewOpen();
-			LuaDLL.lua_pushboolean(L, flag);
+			bool open = uniWebViewController.IsWebViewOpen();
+			LuaDLL.lua_pushboolean(L, open);
 			result = 1;
 		}
 		catch (Exception e)

@@ -30,105 +30,105 @@ public partial class DelegateFactory
         // allow assigning between them. Each distinct signature that the scripts exchange needs
         // its own entry. Adding the same type twice makes Add throw and stops registration
         // part-way through.
-        dict.Add(typeof(Action), new DelegateCreate(factory.System_Action));
-        dict.Add(typeof(UnityEngine.Events.UnityAction), new DelegateCreate(factory.UnityEngine_Events_UnityAction));
+        dict.Add(typeof(Action), factory.System_Action);
+        dict.Add(typeof(UnityEngine.Events.UnityAction), factory.UnityEngine_Events_UnityAction);
         // Predicate<int>, Comparison<int> and Func<int, int> take the same kinds of arguments, but
         // they are different delegate types, so each one needs its own creator.
-        dict.Add(typeof(Predicate<System.Int32>), new DelegateCreate(factory.System_Predicate_int));
-        dict.Add(typeof(Action<System.Int32>), new DelegateCreate(factory.System_Action_int));
-        dict.Add(typeof(Comparison<System.Int32>), new DelegateCreate(factory.System_Comparison_int));
-        dict.Add(typeof(Func<System.Int32, System.Int32>), new DelegateCreate(factory.System_Func_int_int));
-        dict.Add(typeof(Action<System.String>), new DelegateCreate(factory.System_Action_string));
-        dict.Add(typeof(Action<System.String, System.String>), new DelegateCreate(factory.System_Action_string_string));
-        dict.Add(typeof(Action<System.String, System.String, System.String>), new DelegateCreate(factory.System_Action_string_string_string));
+        dict.Add(typeof(Predicate<System.Int32>), factory.System_Predicate_int);
+        dict.Add(typeof(Action<System.Int32>), factory.System_Action_int);
+        dict.Add(typeof(Comparison<System.Int32>), factory.System_Comparison_int);
+        dict.Add(typeof(Func<System.Int32, System.Int32>), factory.System_Func_int_int);
+        dict.Add(typeof(Action<System.String>), factory.System_Action_string);
+        dict.Add(typeof(Action<System.String, System.String>), factory.System_Action_string_string);
+        dict.Add(typeof(Action<System.String, System.String, System.String>), factory.System_Action_string_string_string);
         // Action<string, byte[]>, Action<string, string, byte[]> and Action<string, string, int,
         // byte[]> differ only in arity or argument order. Each one is a separate key, and the
         // factory member must match the exact generic argument list.
-        dict.Add(typeof(Action<System.String, System.Byte[]>), new DelegateCreate(factory.System_Action_string_bytes));
+        dict.Add(typeof(Action<System.String, System.Byte[]>), factory.System_Action_string_bytes);
         // The DOTween getter and setter types come in pairs. A tween needs both halves for the
         // same value type, so add or remove them together.
-        dict.Add(typeof(DG.Tweening.TweenCallback), new DelegateCreate(factory.DG_Tweening_TweenCallback));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Single>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_float));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Single>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_float));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Double>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_double));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Double>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_double));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Int32>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_int));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Int32>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_int));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.UInt32>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_uint));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.UInt32>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_uint));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Int64>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_long));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Int64>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_long));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.UInt64>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_ulong));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.UInt64>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_ulong));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.String>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_string));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.String>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_string));
+        dict.Add(typeof(DG.Tweening.TweenCallback), factory.DG_Tweening_TweenCallback);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Single>), factory.DG_Tweening_Core_DOGetter_float);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Single>), factory.DG_Tweening_Core_DOSetter_float);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Double>), factory.DG_Tweening_Core_DOGetter_double);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Double>), factory.DG_Tweening_Core_DOSetter_double);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Int32>), factory.DG_Tweening_Core_DOGetter_int);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Int32>), factory.DG_Tweening_Core_DOSetter_int);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.UInt32>), factory.DG_Tweening_Core_DOGetter_uint);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.UInt32>), factory.DG_Tweening_Core_DOSetter_uint);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.Int64>), factory.DG_Tweening_Core_DOGetter_long);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.Int64>), factory.DG_Tweening_Core_DOSetter_long);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.UInt64>), factory.DG_Tweening_Core_DOGetter_ulong);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.UInt64>), factory.DG_Tweening_Core_DOSetter_ulong);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<System.String>), factory.DG_Tweening_Core_DOGetter_string);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<System.String>), factory.DG_Tweening_Core_DOSetter_string);
         // The surrogate wrapper types and the plain UnityEngine.Vector3 are different generic
         // arguments. DOGetter<Vector3Wrapper> and DOGetter<UnityEngine.Vector3> are therefore
         // separate keys, and both may be needed.
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.ColorWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.ColorWrapper>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Rect>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_UnityEngine_Rect));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Rect>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_UnityEngine_Rect));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_UnityEngine_RectOffset));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_UnityEngine_RectOffset));
-        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Vector3>), new DelegateCreate(factory.DG_Tweening_Core_DOGetter_UnityEngine_Vector3));
-        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Vector3>), new DelegateCreate(factory.DG_Tweening_Core_DOSetter_UnityEngine_Vector3));
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>), factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector2Wrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector2Wrapper>), factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector2Wrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>), factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector3Wrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector3Wrapper>), factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector3Wrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>), factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_Vector4Wrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.Vector4Wrapper>), factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_Vector4Wrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>), factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_QuaternionWrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.QuaternionWrapper>), factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_QuaternionWrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<DG.Tweening.Core.Surrogates.ColorWrapper>), factory.DG_Tweening_Core_DOGetter_DG_Tweening_Core_Surrogates_ColorWrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<DG.Tweening.Core.Surrogates.ColorWrapper>), factory.DG_Tweening_Core_DOSetter_DG_Tweening_Core_Surrogates_ColorWrapper);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Rect>), factory.DG_Tweening_Core_DOGetter_UnityEngine_Rect);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Rect>), factory.DG_Tweening_Core_DOSetter_UnityEngine_Rect);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>), factory.DG_Tweening_Core_DOGetter_UnityEngine_RectOffset);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>), factory.DG_Tweening_Core_DOSetter_UnityEngine_RectOffset);
+        dict.Add(typeof(DG.Tweening.Core.DOGetter<UnityEngine.Vector3>), factory.DG_Tweening_Core_DOGetter_UnityEngine_Vector3);
+        dict.Add(typeof(DG.Tweening.Core.DOSetter<UnityEngine.Vector3>), factory.DG_Tweening_Core_DOSetter_UnityEngine_Vector3);
         // Engine callback types nested in Unity classes are registered by their nested type. The
         // key has to name the declaring class as written here.
-        dict.Add(typeof(UnityEngine.Camera.CameraCallback), new DelegateCreate(factory.UnityEngine_Camera_CameraCallback));
-        dict.Add(typeof(UnityEngine.Application.AdvertisingIdentifierCallback), new DelegateCreate(factory.UnityEngine_Application_AdvertisingIdentifierCallback));
-        dict.Add(typeof(UnityEngine.Application.LowMemoryCallback), new DelegateCreate(factory.UnityEngine_Application_LowMemoryCallback));
-        dict.Add(typeof(UnityEngine.Application.LogCallback), new DelegateCreate(factory.UnityEngine_Application_LogCallback));
-        dict.Add(typeof(Action<System.Boolean>), new DelegateCreate(factory.System_Action_bool));
-        dict.Add(typeof(Func<System.Boolean>), new DelegateCreate(factory.System_Func_bool));
+        dict.Add(typeof(UnityEngine.Camera.CameraCallback), factory.UnityEngine_Camera_CameraCallback);
+        dict.Add(typeof(UnityEngine.Application.AdvertisingIdentifierCallback), factory.UnityEngine_Application_AdvertisingIdentifierCallback);
+        dict.Add(typeof(UnityEngine.Application.LowMemoryCallback), factory.UnityEngine_Application_LowMemoryCallback);
+        dict.Add(typeof(UnityEngine.Application.LogCallback), factory.UnityEngine_Application_LogCallback);
+        dict.Add(typeof(Action<System.Boolean>), factory.System_Action_bool);
+        dict.Add(typeof(Func<System.Boolean>), factory.System_Func_bool);
         // The two AudioClip callbacks are separate delegate types even though they belong to the
         // same clip. Registering only one leaves the other unresolvable by Type.
-        dict.Add(typeof(UnityEngine.AudioClip.PCMReaderCallback), new DelegateCreate(factory.UnityEngine_AudioClip_PCMReaderCallback));
-        dict.Add(typeof(UnityEngine.AudioClip.PCMSetPositionCallback), new DelegateCreate(factory.UnityEngine_AudioClip_PCMSetPositionCallback));
-        dict.Add(typeof(Action<UnityEngine.AsyncOperation>), new DelegateCreate(factory.System_Action_UnityEngine_AsyncOperation));
-        dict.Add(typeof(UnityEngine.RectTransform.ReapplyDrivenProperties), new DelegateCreate(factory.UnityEngine_RectTransform_ReapplyDrivenProperties));
-        dict.Add(typeof(UnityEngine.UI.InputField.OnValidateInput), new DelegateCreate(factory.UnityEngine_UI_InputField_OnValidateInput));
-        dict.Add(typeof(UnityEngine.Events.UnityAction<System.Single>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_float));
-        dict.Add(typeof(UnityEngine.Events.UnityAction<System.Boolean>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_bool));
-        dict.Add(typeof(UnityEngine.Canvas.WillRenderCanvases), new DelegateCreate(factory.UnityEngine_Canvas_WillRenderCanvases));
+        dict.Add(typeof(UnityEngine.AudioClip.PCMReaderCallback), factory.UnityEngine_AudioClip_PCMReaderCallback);
+        dict.Add(typeof(UnityEngine.AudioClip.PCMSetPositionCallback), factory.UnityEngine_AudioClip_PCMSetPositionCallback);
+        dict.Add(typeof(Action<UnityEngine.AsyncOperation>), factory.System_Action_UnityEngine_AsyncOperation);
+        dict.Add(typeof(UnityEngine.RectTransform.ReapplyDrivenProperties), factory.UnityEngine_RectTransform_ReapplyDrivenProperties);
+        dict.Add(typeof(UnityEngine.UI.InputField.OnValidateInput), factory.UnityEngine_UI_InputField_OnValidateInput);
+        dict.Add(typeof(UnityEngine.Events.UnityAction<System.Single>), factory.UnityEngine_Events_UnityAction_float);
+        dict.Add(typeof(UnityEngine.Events.UnityAction<System.Boolean>), factory.UnityEngine_Events_UnityAction_bool);
+        dict.Add(typeof(UnityEngine.Canvas.WillRenderCanvases), factory.UnityEngine_Canvas_WillRenderCanvases);
         // UnityAction<Scene, LoadSceneMode>, UnityAction<Scene> and UnityAction<Scene, Scene> have
         // the same outer type with different argument lists, so each closed form is its own entry.
-        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode));
-        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene));
-        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene));
-        dict.Add(typeof(Action<NotiData>), new DelegateCreate(factory.System_Action_NotiData));
+        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode>), factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode);
+        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>), factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene);
+        dict.Add(typeof(UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene>), factory.UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene);
+        dict.Add(typeof(Action<NotiData>), factory.System_Action_NotiData);
         // This key is Action of an array of UnityEngine.Object. It is not the same as
         // Action<System.Object>, which is registered further down.
-        dict.Add(typeof(Action<UnityEngine.Object[]>), new DelegateCreate(factory.System_Action_UnityEngine_Objects));
-        dict.Add(typeof(Action<System.Int32, System.Int32>), new DelegateCreate(factory.System_Action_int_int));
-        dict.Add(typeof(Func<System.String, UnityEngine.Sprite>), new DelegateCreate(factory.System_Func_string_UnityEngine_Sprite));
-        dict.Add(typeof(UnityEngine.Events.UnityAction<System.String>), new DelegateCreate(factory.UnityEngine_Events_UnityAction_string));
-        dict.Add(typeof(LuaFramework.EventTriggerListener.VoidDelegate), new DelegateCreate(factory.LuaFramework_EventTriggerListener_VoidDelegate));
-        dict.Add(typeof(Action<BluetoothLEHardwareInterface.iBeaconData>), new DelegateCreate(factory.System_Action_BluetoothLEHardwareInterface_iBeaconData));
-        dict.Add(typeof(Action<System.String, System.String, System.Int32, System.Byte[]>), new DelegateCreate(factory.System_Action_string_string_int_bytes));
-        dict.Add(typeof(Action<System.String, System.String, System.Byte[]>), new DelegateCreate(factory.System_Action_string_string_bytes));
-        dict.Add(typeof(Action<SuperScrollView.LoopListView2, SuperScrollView.LoopListViewItem2>), new DelegateCreate(factory.System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2));
-        dict.Add(typeof(Func<SuperScrollView.LoopListView2, System.Int32, SuperScrollView.LoopListViewItem2>), new DelegateCreate(factory.System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2));
-        dict.Add(typeof(Action<SuperScrollView.LoopListViewItem2, object>), new DelegateCreate(factory.System_Action_SuperScrollView_LoopListViewItem2_object));
-        dict.Add(typeof(DragonBones.ListenerDelegate<DragonBones.EventObject>), new DelegateCreate(factory.DragonBones_ListenerDelegate_DragonBones_EventObject));
-        dict.Add(typeof(Action<Dpoch.SocketIO.SocketIOException>), new DelegateCreate(factory.System_Action_Dpoch_SocketIO_SocketIOException));
-        dict.Add(typeof(Action<Dpoch.SocketIO.SocketIOEvent>), new DelegateCreate(factory.System_Action_Dpoch_SocketIO_SocketIOEvent));
-        dict.Add(typeof(Action<Newtonsoft.Json.Linq.JArray>), new DelegateCreate(factory.System_Action_Newtonsoft_Json_Linq_JArray));
+        dict.Add(typeof(Action<UnityEngine.Object[]>), factory.System_Action_UnityEngine_Objects);
+        dict.Add(typeof(Action<System.Int32, System.Int32>), factory.System_Action_int_int);
+        dict.Add(typeof(Func<System.String, UnityEngine.Sprite>), factory.System_Func_string_UnityEngine_Sprite);
+        dict.Add(typeof(UnityEngine.Events.UnityAction<System.String>), factory.UnityEngine_Events_UnityAction_string);
+        dict.Add(typeof(LuaFramework.EventTriggerListener.VoidDelegate), factory.LuaFramework_EventTriggerListener_VoidDelegate);
+        dict.Add(typeof(Action<BluetoothLEHardwareInterface.iBeaconData>), factory.System_Action_BluetoothLEHardwareInterface_iBeaconData);
+        dict.Add(typeof(Action<System.String, System.String, System.Int32, System.Byte[]>), factory.System_Action_string_string_int_bytes);
+        dict.Add(typeof(Action<System.String, System.String, System.Byte[]>), factory.System_Action_string_string_bytes);
+        dict.Add(typeof(Action<SuperScrollView.LoopListView2, SuperScrollView.LoopListViewItem2>), factory.System_Action_SuperScrollView_LoopListView2_SuperScrollView_LoopListViewItem2);
+        dict.Add(typeof(Func<SuperScrollView.LoopListView2, System.Int32, SuperScrollView.LoopListViewItem2>), factory.System_Func_SuperScrollView_LoopListView2_int_SuperScrollView_LoopListViewItem2);
+        dict.Add(typeof(Action<SuperScrollView.LoopListViewItem2, object>), factory.System_Action_SuperScrollView_LoopListViewItem2_object);
+        dict.Add(typeof(DragonBones.ListenerDelegate<DragonBones.EventObject>), factory.DragonBones_ListenerDelegate_DragonBones_EventObject);
+        dict.Add(typeof(Action<Dpoch.SocketIO.SocketIOException>), factory.System_Action_Dpoch_SocketIO_SocketIOException);
+        dict.Add(typeof(Action<Dpoch.SocketIO.SocketIOEvent>), factory.System_Action_Dpoch_SocketIO_SocketIOEvent);
+        dict.Add(typeof(Action<Newtonsoft.Json.Linq.JArray>), factory.System_Action_Newtonsoft_Json_Linq_JArray);
         // These two take their type names from the System.ComponentModel using directive. Renaming
         // or removing that directive breaks these lines and their counterparts in the other three
         // blocks.
-        dict.Add(typeof(ListChangedEventHandler), new DelegateCreate(factory.System_ComponentModel_ListChangedEventHandler));
-        dict.Add(typeof(AddingNewEventHandler), new DelegateCreate(factory.System_ComponentModel_AddingNewEventHandler));
-        dict.Add(typeof(Action<System.Object>), new DelegateCreate(factory.System_Action_object));
-        dict.Add(typeof(Action<TMPro.TMP_TextInfo>), new DelegateCreate(factory.System_Action_TMPro_TMP_TextInfo));
+        dict.Add(typeof(ListChangedEventHandler), factory.System_ComponentModel_ListChangedEventHandler);
+        dict.Add(typeof(AddingNewEventHandler), factory.System_ComponentModel_AddingNewEventHandler);
+        dict.Add(typeof(Action<System.Object>), factory.System_Action_object);
+        dict.Add(typeof(Action<TMPro.TMP_TextInfo>), factory.System_Action_TMPro_TMP_TextInfo);
         // DelegateTraits is generic and Init is reached through the closed type. Static members of
         // a generic class are kept separately for each closed type, so each call here fills a slot
         // that only that delegate type sees. This block must list the same types as the dict block

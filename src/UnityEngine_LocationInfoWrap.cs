@@ -1,15 +1,15 @@
 public class UnityEngine_LocationInfoWrap {
 	public static void Register(LuaInterface.LuaState L) {
 		L.BeginClass(typeof(UnityEngine.LocationInfo), null, null);
-		L.RegFunction("New", new LuaInterface.LuaCSFunction(_CreateUnityEngine_LocationInfo));
-		L.RegFunction("__tostring", new LuaInterface.LuaCSFunction(LuaInterface.ToLua.op_ToString));
+		L.RegFunction("New", _CreateUnityEngine_LocationInfo);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
 		// A null setter makes each field read-only from scripts.
-		L.RegVar("latitude", new LuaInterface.LuaCSFunction(get_latitude), null);
-		L.RegVar("longitude", new LuaInterface.LuaCSFunction(get_longitude), null);
-		L.RegVar("altitude", new LuaInterface.LuaCSFunction(get_altitude), null);
-		L.RegVar("horizontalAccuracy", new LuaInterface.LuaCSFunction(get_horizontalAccuracy), null);
-		L.RegVar("verticalAccuracy", new LuaInterface.LuaCSFunction(get_verticalAccuracy), null);
-		L.RegVar("timestamp", new LuaInterface.LuaCSFunction(get_timestamp), null);
+		L.RegVar("latitude", get_latitude, null);
+		L.RegVar("longitude", get_longitude, null);
+		L.RegVar("altitude", get_altitude, null);
+		L.RegVar("horizontalAccuracy", get_horizontalAccuracy, null);
+		L.RegVar("verticalAccuracy", get_verticalAccuracy, null);
+		L.RegVar("timestamp", get_timestamp, null);
 		L.EndClass();
 	}
 
